@@ -1,0 +1,29 @@
+using MongoDB.Bson.Serialization.Attributes;
+using Newtonsoft.Json;
+
+namespace com.draromex.ng.services.common.basemodel.NG_DeviceCLog
+{
+    //声明类的作用为忽视Json数值中,剩余属性
+    // 可自动将Json string 转为该类
+    /// cv – 设备OID
+    /// log - man
+    [BsonIgnoreExtraElements]
+    [JsonObject]
+    public class Ng_oid
+    {
+        /// <summary>
+        /// The device OID as a string. A null value is left out of the JSON.
+        /// </summary>
+        [BsonElement("cv")]
+        [JsonProperty("cv", NullValueHandling = NullValueHandling.Ignore)]
+        public string cv { get; set; }
+
+        /// <summary>
+        /// Records who changed the value and when.
+        /// </summary>
+        [BsonElement("log")]
+        [JsonProperty("log", NullValueHandling = NullValueHandling.Ignore)]
+        public Ng_log log { get; set; }
+    }
+
+}

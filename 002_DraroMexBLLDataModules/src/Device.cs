@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Web;
 using DraroMex.Common.Utility;
-using System.Data.SqlClient;
 
 namespace DraroMex.BLL.DataModules
 {

@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using com.draromex.ng.services.common.basemodel.NGDomain.setting;
-using DraroMex.Utility.Ng.Domain;
 
 namespace com.draromex.ng.services.common.basemodel
 {

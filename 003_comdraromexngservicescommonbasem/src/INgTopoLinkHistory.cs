@@ -4,8 +4,6 @@ using MongoDB.Bson;
 
 namespace com.draromex.ng.services.common.basemodel
 {
-    using NG_TopoLinkHistory;
-
     /// <summary>
     /// Contract for querying topology links as they were at a point in time.
     /// </summary>

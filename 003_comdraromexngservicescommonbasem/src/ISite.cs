@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using Ng_Site_New = com.draromex.ng.services.common.basemodel.NG_Site.Ng_Site;
 
 namespace com.draromex.ng.services.common.basemodel
 {

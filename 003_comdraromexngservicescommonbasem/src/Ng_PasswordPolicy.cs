@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using MongoDB.Bson.Serialization.Attributes;
 using MongoDB.Bson.Serialization.Options;
 using Newtonsoft.Json;
-using NG_MongoDB;
 
 namespace com.draromex.ng.services.common.basemodel
 {

@@ -1,6 +1,6 @@
 using MongoDB.Bson.Serialization.Attributes;
 using Newtonsoft.Json;
-using static com.draromex.ng.services.common.basemodel.NGDomain;
+using com.draromex.ng.services.common.basemodel.NGDomain;
 
 namespace com.draromex.ng.services.common.basemodel
 {

@@ -1,5 +1,3 @@
-using com.draromex.ng.services.common.basemodel.ConvHelper;
-using com.draromex.ng.services.common.objmodel.mongoModel;
 using MongoDB.Bson.Serialization.Attributes;
 using Newtonsoft.Json;
 

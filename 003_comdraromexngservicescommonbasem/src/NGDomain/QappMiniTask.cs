@@ -1,5 +1,4 @@
 using com.draromex.ng.services.common.basemodel.NGDomain.miniTask;
-using com.draromex.ng.services.common.objmodel.mongoModel;
 using Newtonsoft.Json;
 using System.Collections.Generic;
 using MongoDB.Bson.Serialization.Attributes;

@@ -1,6 +1,4 @@
-using com.draromex.ng.services.common.basemodel.messageModel;
 using com.draromex.ng.services.common.basemodel.NGDomain.miniTask;
-using com.draromex.ng.services.common.objmodel.mongoModel;
 using MongoDB.Bson.Serialization.Attributes;
 using Newtonsoft.Json;
 

@@ -1,4 +1,3 @@
-using com.draromex.ng.services.common.objmodel.mongoModel;
 using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;

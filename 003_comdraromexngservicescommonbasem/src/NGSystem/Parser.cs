@@ -4,7 +4,6 @@ using com.draromex.ng.services.common.basemodel.Common;
 using Newtonsoft.Json;
 using MongoDB.Bson.Serialization;
 using MongoDB.Bson.Serialization.Attributes;
-using NG_MongoDB;
 using MongoDB.Bson;
 using Newtonsoft.Json.Linq;
 

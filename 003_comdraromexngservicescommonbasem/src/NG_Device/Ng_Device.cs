@@ -181,7 +181,7 @@ namespace com.draromex.ng.services.common.basemodel.NG_Device
         public bool IsMplsCloud()
         {
             var mainType = GetIntValue(DBConst.g_strDevMainType);
-            return mainType == (int)EnumDeviceType.MplsCloud;
+            return mainType == (int)EnumDeviceType.virtual_mpls_cloud;
         }
 
         /// <summary>

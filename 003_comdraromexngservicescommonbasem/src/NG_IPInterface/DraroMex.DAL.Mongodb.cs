@@ -715,6 +715,7 @@ namespace com.draromex.ng.services.common.basemodel.NG_DeviceSetting
 }
 namespace com.draromex.ng.services.common.basemodel.NG_DeviceSetting
 {
+    using com.draromex.ng.services.common.basemodel.Common;
     using MongoDB.Bson;
     using MongoDB.Bson.Serialization.Attributes;
     using Newtonsoft.Json;

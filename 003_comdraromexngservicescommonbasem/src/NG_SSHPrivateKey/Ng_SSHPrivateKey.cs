@@ -1,5 +1,4 @@
 using MongoDB.Bson;
-using com.draromex.ng.services.common.exceptions;
 using MongoDB.Bson.Serialization.Attributes;
 using Newtonsoft.Json;
 using MongoDB.Driver;

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using MongoDB.Bson;
-using com.draromex.ng.services.common.exceptions;
 using MongoDB.Bson.Serialization.Attributes;
 using Newtonsoft.Json;
 using MongoDB.Driver;

@@ -1,12 +1,8 @@
 using com.draromex.ng.services.common.basemodel.Common;
-using com.draromex.ng.services.common.basemodel.NGDomain.NG_DeviceNode;
-using com.draromex.ng.services.common.basemodel.NGDomain.NG_EndPoint;
-using com.draromex.ng.services.common.basemodel.NGDomain.NG_InterfaceNode;
 using System;
 using com.draromex.ng.services.common.basemodel.NG_DeviceDataView;
 using com.draromex.ng.services.common.basemodel.NG_Device;
 using com.draromex.ng.services.common.basemodel.NGDomain.DataView;
-using DraroMex.Common.Utility.File;
 
 namespace com.draromex.ng.services.common.basemodel.NGDomain.DataView
 {

@@ -1,9 +1,7 @@
-using com.draromex.ng.services.common.objmodel.mongoModel;
 using Newtonsoft.Json;
 using System.Collections.Generic;
 using MongoDB.Bson.Serialization.Attributes;
 using com.draromex.ng.services.common.basemodel.NGDomain;
-using com.draromex.ng.services.common.basemodel.messageModel;
 
 namespace com.draromex.ng.services.common.basemodel.NGDomain.miniTask
 {

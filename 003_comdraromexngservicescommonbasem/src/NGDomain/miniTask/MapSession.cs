@@ -1,5 +1,4 @@
 using System;
-using com.draromex.ng.services.common.objmodel.mongoModel;
 using com.draromex.ng.services.common.basemodel.Common;
 using MongoDB.Bson.Serialization.Attributes;
 using Newtonsoft.Json;

@@ -1,4 +1,3 @@
-using com.draromex.ng.services.common.objmodel.mongoModel;
 using System.Collections.Generic;
 using com.draromex.ng.services.common.basemodel.Common;
 using MongoDB.Bson.Serialization.Attributes;

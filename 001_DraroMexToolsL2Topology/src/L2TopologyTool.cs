@@ -432,7 +432,7 @@ namespace DraroMex.Tools.L2Topology
                 }
             }
             //Search in Media
-            if (!MacDeviceFlag)
+            if (!DeviceFlag && !MacDeviceFlag)
             {
                 foreach (DataRow dr in Media.Rows)
                 {

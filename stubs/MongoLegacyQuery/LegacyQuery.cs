@@ -6,16 +6,9 @@ using MongoDB.Bson;
 
 namespace MongoDB.Driver
 {
-    public interface IMongoQuery
+    /// <summary>A query, as the document sent to the server.</summary>
+    public interface IMongoQuery : IConvertibleToBsonDocument
     {
-    }
-
-    /// <summary>A query as the document sent to the server.</summary>
-    public class QueryDocument : BsonDocument, IMongoQuery
-    {
-        public QueryDocument(string name, BsonValue value) : base(name, value)
-        {
-        }
     }
 }
 
@@ -26,13 +19,28 @@ namespace MongoDB.Driver.Builders
         /// <summary>{name: value}</summary>
         public static IMongoQuery EQ(string name, BsonValue value)
         {
-            return new QueryDocument(name, value);
+            return new QueryDocument(new BsonDocument(name, value));
         }
 
         /// <summary>{$and: [query, ...]}</summary>
         public static IMongoQuery And(params IMongoQuery[] queries)
         {
-            return new QueryDocument("$and", new BsonArray(queries.Cast<BsonDocument>()));
+            return new QueryDocument(new BsonDocument("$and", new BsonArray(queries.Select(query => query.ToBsonDocument()))));
+        }
+
+        private class QueryDocument : IMongoQuery
+        {
+            private readonly BsonDocument document;
+
+            public QueryDocument(BsonDocument document)
+            {
+                this.document = document;
+            }
+
+            public BsonDocument ToBsonDocument()
+            {
+                return document;
+            }
         }
     }
 
@@ -41,15 +49,23 @@ namespace MongoDB.Driver.Builders
         /// <summary>{$set: {name: value}}</summary>
         public static UpdateBuilder Set(string name, BsonValue value)
         {
-            return new UpdateBuilder(new BsonDocument(name, value));
+            return new UpdateBuilder(new BsonDocument("$set", new BsonDocument(name, value)));
         }
     }
 
-    /// <summary>An update as the document sent to the server.</summary>
-    public class UpdateBuilder : BsonDocument
+    /// <summary>An update, as the document sent to the server.</summary>
+    public class UpdateBuilder : IConvertibleToBsonDocument
     {
-        public UpdateBuilder(BsonDocument set) : base("$set", set)
+        private readonly BsonDocument document;
+
+        public UpdateBuilder(BsonDocument document)
         {
+            this.document = document;
+        }
+
+        public BsonDocument ToBsonDocument()
+        {
+            return document;
         }
     }
 }

@@ -34,7 +34,7 @@ namespace DraroMex.DAL.Mongodb
 
         public List<T> ExecuteQuery<T>(IMongoQuery query)
         {
-            return database.GetCollection<T>(collectionName).Find((BsonDocument)query).ToList();
+            return database.GetCollection<T>(collectionName).Find(query.ToBsonDocument()).ToList();
         }
 
         public List<BsonDocument> GetAllData()
@@ -52,7 +52,7 @@ namespace DraroMex.DAL.Mongodb
         /// </summary>
         public void ExecuteUpdateSingle(IMongoQuery query, UpdateBuilder update)
         {
-            database.GetCollection<BsonDocument>(collectionName).UpdateOne((BsonDocument)query, update);
+            database.GetCollection<BsonDocument>(collectionName).UpdateOne(query.ToBsonDocument(), update.ToBsonDocument());
         }
     }
 }

@@ -74,7 +74,7 @@ namespace com.draromex.ng.services.common.basemodel.Common
         }
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            return ident_.GetHashCode();
         }
         public bool Equals(Ng_IpAddress addr)
         {
@@ -461,7 +461,7 @@ namespace com.draromex.ng.services.common.basemodel.Common
             try
             {
                 IPAddress[] ips = Dns.GetHostAddresses(sHostName);
-                IPAddress ip = ips[1];
+                IPAddress ip = ips[0];
                 ipAddr = new Ng_IpAddress(ip.ToString());
             }
             catch (Exception)
@@ -525,10 +525,10 @@ namespace com.draromex.ng.services.common.basemodel.Common
             }
             int iIpNum = Convert.ToInt32(strIpNum);
             int iIpStartNum = sIpPrefixIpNum;
-            int iIpEndNum = 0;
+            long iIpEndNum = 0;
             if (iIpNum == 0)
             {
-                iIpEndNum = sIpPrefixIpNum + (1 << (4 - iSegNum) * 8) - 1;
+                iIpEndNum = sIpPrefixIpNum + (1 << (3 - iSegNum) * 8) - 1;
                 DicIpRanges.Add(new Ng_IpAddress((UInt32)iIpStartNum), new Ng_IpAddress((UInt32)iIpEndNum));
             }
             else
@@ -545,11 +545,11 @@ namespace com.draromex.ng.services.common.basemodel.Common
                         break;
                     }
                     int iTempIpStartNum = sIpPrefixIpNum + ((iIpNum * bitAdd) << (24 - iSegNum * 8));
-                    iIpEndNum = (((iIpNum + 1) * bitAdd) << (24 - iSegNum * 8)) - 1;
+                    iIpEndNum = ((long)((iIpNum + 1) * bitAdd) << (24 - iSegNum * 8)) - 1;
                     // Caps the end at the top of the space under the fixed segments. With two
                     // fixed segments, "25" gives 250–259 in the third byte, which is cut back to
                     // end at 255.255.
-                    int iTempIpEndNumTop = (1 << (32 - iSegNum * 8)) - 1;
+                    long iTempIpEndNumTop = (1L << (32 - iSegNum * 8)) - 1;
                     if (iIpEndNum > iTempIpEndNumTop)
                         iIpEndNum = iTempIpEndNumTop;
 
@@ -784,6 +784,14 @@ namespace com.draromex.ng.services.common.basemodel.Common
         {
             return !(ipLocation1 == ipLocation2);
         }
+        public override bool Equals(object obj)
+        {
+            return obj is Ng_IpLocation && this == (Ng_IpLocation)obj;
+        }
+        public override int GetHashCode()
+        {
+            return address_.GetHashCode() ^ subnetMask_.GetHashCode();
+        }
 
         public string textForm(bool coerceMask)
         {
@@ -833,11 +841,12 @@ namespace com.draromex.ng.services.common.basemodel.Common
             return r;
         }
         /// <summary>
-        /// sLoc must contain '/'. After it comes either a dotted mask or a length of 0 to 32.
+        /// Text without '/' gives false. After it comes either a dotted mask or a length of 0 to 32.
         /// </summary>
         public bool fromString(string sLoc)
         {
             sLoc = sLoc.Trim();
+            if (sLoc.IndexOf("/") == -1) return false;
             string strIp = sLoc.Substring(0, sLoc.IndexOf("/"));
             string strMask = sLoc.Substring(sLoc.IndexOf("/") + 1);
             if (!Ng_IpAddress.isValidIpAddress(strIp))

@@ -192,8 +192,8 @@ namespace com.draromex.ng.services.common.basemodel.NG_Interface
             ifProp.moduleType_ = (String)ifJson[DBConst.g_strIntfModuleType];
             ifProp.interfaceStatus_ = (String)ifJson[DBConst.g_strIntfLiveStatus];
             ifProp.speed_ = (String)ifJson[DBConst.g_strIntfSpeed];
-            ifProp.duplex_ = (String)ifJson[DBConst.g_strIntfSpeed];
-            ifProp.description_ = (String)ifJson[DBConst.g_strIntfSpeed];
+            ifProp.duplex_ = (String)ifJson[DBConst.g_strDuplex];
+            ifProp.description_ = (String)ifJson[DBConst.g_strDescription];
             ifProp.vlan_ = (String)ifJson[DBConst.g_strIntfVLan];
             ifProp.voiceVlan_ = (String)ifJson[DBConst.g_strIntfVoiceVLan];
             ifProp.routingProtocol_ = (String)ifJson[DBConst.g_strIntfRouteProtocal];
@@ -285,7 +285,7 @@ namespace com.draromex.ng.services.common.basemodel.NG_Interface
 			String strIntfName = this.GetName();
 			if (strIntfName.IndexOf("vlan") != -1)
 			{
-				int pos = strIntfName.IndexOf("_0123456789");
+				int pos = strIntfName.IndexOfAny("0123456789".ToCharArray());
 				if (pos != -1)
 				{
 					String strValue = strIntfName.Substring(pos);

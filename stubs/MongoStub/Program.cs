@@ -231,14 +231,6 @@ namespace MongoStub
                     case "ping":
                     case "endSessions":
                         return Ok(new BsonDocument());
-                    case "buildInfo":
-                    case "buildinfo":
-                        return Ok(new BsonDocument
-                        {
-                            { "version", "6.0.0" },
-                            { "versionArray", new BsonArray { 6, 0, 0, 0 } },
-                            { "maxBsonObjectSize", 16 * 1024 * 1024 },
-                        });
                 }
                 lock (Lock)
                 {

@@ -6,6 +6,7 @@ using System.Linq;
 using System.Threading;
 using com.draromex.ng.services.common.basemodel;
 using com.draromex.ng.services.common.basemodel.NG_BenchmarkDefinition;
+using DraroMex.Common.Utility;
 using DraroMex.DAL.Mongodb;
 using MongoDB.Bson;
 using Newtonsoft.Json;
@@ -68,7 +69,7 @@ namespace DraroMex.MiddleWare
         {
             NetUseServer.NetUseCommand(remotePath, ConfigurationManager.AppSettings["RemoteUser"], ConfigurationManager.AppSettings["RemotePassword"], driveLetter);
             JObject config = new JObject { ["name"] = fsName, ["tenant"] = tenantName, ["key"] = fsKey, ["fscAddress"] = fscIP, ["fscPort"] = fscPort };
-            File.WriteAllText((driveLetter + @":\" + FSConfigFile).Replace('\\', Path.DirectorySeparatorChar), config.ToString());
+            File.WriteAllText(CommonFileUtility.LocalPath(driveLetter + @":\" + FSConfigFile), config.ToString());
             NetUseServer.RunCommand("sc", @"\\" + fsIP, "stop", FSService);
             NetUseServer.RunCommand("sc", @"\\" + fsIP, "start", FSService);
         }

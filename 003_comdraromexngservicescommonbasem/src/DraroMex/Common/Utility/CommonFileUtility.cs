@@ -5,11 +5,20 @@ namespace DraroMex.Common.Utility
     public static class CommonFileUtility
     {
         /// <summary>
-        /// The whole text of the file. A path written with '\' works on every OS.
+        /// The whole text of the file.
         /// </summary>
         public static string ReadLog(string path)
         {
-            return File.ReadAllText(path.Replace('\\', Path.DirectorySeparatorChar));
+            return File.ReadAllText(LocalPath(path));
+        }
+
+        /// <summary>
+        /// The path with each '\' turned into this OS's separator, so a path written with '\'
+        /// works on every OS.
+        /// </summary>
+        public static string LocalPath(string path)
+        {
+            return path.Replace('\\', Path.DirectorySeparatorChar);
         }
     }
 }

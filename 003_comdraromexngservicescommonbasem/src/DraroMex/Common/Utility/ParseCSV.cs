@@ -16,7 +16,7 @@ namespace DraroMex.Common.Utility
         /// </summary>
         public static void SaveDataToCSV(DataTable table, string path)
         {
-            path = path.Replace('\\', Path.DirectorySeparatorChar);
+            path = CommonFileUtility.LocalPath(path);
             string folder = Path.GetDirectoryName(path);
             if (folder != string.Empty)
             {
@@ -32,7 +32,7 @@ namespace DraroMex.Common.Utility
         public static DataTable ParserCSV(string path)
         {
             DataTable table = new DataTable();
-            string[] lines = File.ReadAllLines(path.Replace('\\', Path.DirectorySeparatorChar));
+            string[] lines = File.ReadAllLines(CommonFileUtility.LocalPath(path));
             foreach (string name in lines[0].Split(','))
             {
                 table.Columns.Add(name);

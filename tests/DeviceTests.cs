@@ -31,14 +31,17 @@ namespace DraroMex.Tests
             Assert.Null(device.GetInterfaceByIp("10.1.1.6"));
             Assert.Equal(new[] { sw }, device.GetL2Interfaces());
             Assert.Equal(new[] { gi }, device.GetL3Interfaces());
-            Assert.Equal(2, ((JArray)device.JsonObj[gi.GetSchemaFullName()]).Count);
+            var phantom = new Ng_Interface("{'name':'p','associatedKey':{}}");
+            device.AddInterface(phantom);
+            Assert.Same(phantom, device.GetPhantomInterfacesBySchemaFullName(phantom.GetSchemaFullName())["p"]);
+            Assert.Equal(3, ((JArray)device.JsonObj[gi.GetSchemaFullName()]).Count);
         }
 
         [Theory]
         [InlineData("{'mainType':1000}", true, false, false, true)]
         [InlineData("{'mainType':1001}", true, false, false, true)]
-        [InlineData("{'mainType':1047}", false, true, false, true)]
-        [InlineData("{'mainType':1009}", false, false, false, true)]
+        [InlineData("{'mainType':1047}", false, false, false, true)]
+        [InlineData("{'mainType':1009}", false, true, false, true)]
         [InlineData("{'mainType':1024}", false, false, true, false)]
         [InlineData("{}", false, false, false, false)]
         public void DeviceTypeTestsFollowTheMainType(string doc, bool router, bool sw, bool mpls, bool network)
@@ -60,7 +63,6 @@ namespace DraroMex.Tests
 
             Assert.Equal(new[] { "10.1.1.1", "10.1.1.2", "10.2.2.1" }, standby.Keys);
             Assert.All(standby.Values, intf => Assert.Same(gi, intf));
-            Assert.Throws<KeyNotFoundException>(() => device.AddInterface(new Ng_Interface("{'name':'p','associatedKey':{}}")));
         }
 
         [Fact]
@@ -146,18 +148,17 @@ namespace DraroMex.Tests
         [InlineData("Fa1/1", "Gi1/1", true)]
         [InlineData("Gi1/2", "Gi1/10", true)]
         [InlineData("Gi1/2", "Gi1/2", false)]
+        [InlineData("Vlan2", "Vlan10", true)]
+        [InlineData("Gi1", "Gi1/1", false)]
         public void PortNamesOrderByNumberThenPrefix(string left, string right, bool less)
         {
             Assert.Equal(less, new Ng_Interface().PortNameLess(left, right));
         }
 
         [Fact]
-        public void PortNamesWithoutDigitsOrSlashCannotBeOrdered()
+        public void PortNamesWithoutDigitsCannotBeOrdered()
         {
-            var intf = new Ng_Interface();
-
-            Assert.Throws<ArgumentOutOfRangeException>(() => intf.PortNameLess("Null", "Gi1/1"));
-            Assert.Throws<ArgumentOutOfRangeException>(() => intf.PortNameLess("Gi1", "Gi1/1"));
+            Assert.Throws<ArgumentOutOfRangeException>(() => new Ng_Interface().PortNameLess("Null", "Gi1/1"));
         }
 
         [Fact]

@@ -65,6 +65,7 @@ namespace DraroMex.Tests
             Assert.False(MongodbBase.DB_IsDomainExit("Bare", "Lab", "MongoTestTenants", "Tenant"));
             Assert.Null(MongodbBase.DB_GetDomainGuidByDomainName("Acme", "Edge", "MongoTestTenants", "Tenant"));
             Assert.Null(MongodbBase.DB_GetDomainGuidByDomainName("Nobody", "Lab", "MongoTestTenants", "Tenant"));
+            Assert.Null(MongodbBase.DB_GetDomainGuidByDomainName("Bare", "Lab", "MongoTestTenants", "Tenant"));
             Assert.Null(MongodbBase.DB_GetTableArrayData("u9", "MongoTestTenants", "Users"));
         }
 

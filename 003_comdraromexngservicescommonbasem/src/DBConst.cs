@@ -660,7 +660,7 @@ namespace com.draromex.ng.services.common.basemodel
         public static readonly string g_strDscvrDevIntfDesc = "intfDesc";
         public static readonly string g_strDscvrDevIpSrc = "ipSrc";
         public static readonly string g_strDscvrDevIpMask = "ipMask";
-        public static readonly string g_strDscvrDevDescription = "ipMask";
+        public static readonly string g_strDscvrDevDescription = "description";
 
         /// <summary>
         /// A DotScan record holds a "subnets" array of entries keyed by "subnet", and a "subTypes"

@@ -854,7 +854,8 @@ namespace com.draromex.ng.services.common.basemodel.Common
                 return false;
             }
 
-            if (!Ng_IpAddress.isValidIpAddress(strMask))
+            // IPAddress.TryParse also takes a lone number such as "24", so a mask without '.' is a length.
+            if (!Ng_IpAddress.isValidIpAddress(strMask) || strMask.IndexOf('.') == -1)
             {
                 int iLen = Convert.ToInt32(strMask);
                 if (strMask == "0" || (iLen <= 32 && iLen > 0))
@@ -915,9 +916,9 @@ namespace com.draromex.ng.services.common.basemodel.Common
                 if (Ng_IpAddress.isValidIpAddress(ipstr))
                 {
                     string maskstr = ipmask2.Substring(nPos + 1, ipmask2.Length - nPos - 1);
-                    if (Char.IsNumber(maskstr, 0))
+                    Int32 iMaskLen;
+                    if (Char.IsNumber(maskstr, 0) && Int32.TryParse(maskstr, out iMaskLen))
                     {
-                        Int32 iMaskLen = Convert.ToInt32(maskstr);
                         if (iMaskLen >= 0 && iMaskLen <= 32)
                         {
                             ip = new Ng_IpAddress(ipstr);

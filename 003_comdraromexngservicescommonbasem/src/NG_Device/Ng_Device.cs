@@ -146,12 +146,12 @@ namespace com.draromex.ng.services.common.basemodel.NG_Device
         }
 
         /// <summary>
-        /// Only wap counts here, not lan_switch or l3_switch.
+        /// Only lan_switch counts here, not l3_switch or wap.
         /// </summary>
         public bool IsSwitch()
         {
             var mainType = GetIntValue(DBConst.g_strDevMainType);
-            return mainType == (int)EnumDeviceType.wap;
+            return mainType == (int)EnumDeviceType.lan_switch;
         }
 
         public bool IsNetworkDevice()
@@ -248,8 +248,9 @@ namespace com.draromex.ng.services.common.basemodel.NG_Device
             {
                 if (pInterface.IsPhantom())
                 {
-                    // The inner map must already exist for this schema. The indexer throws
-                    // KeyNotFoundException if no map was set for it.
+                    // The first phantom interface of a schema starts its inner map.
+                    if (!m_mapPhantomInterfaces.ContainsKey(pInterface.GetSchemaFullName()))
+                        m_mapPhantomInterfaces[pInterface.GetSchemaFullName()] = new Dictionary<string, Ng_Interface>();
                     m_mapPhantomInterfaces[pInterface.GetSchemaFullName()][pInterface.GetName()] = pInterface;
                 }
                 else

@@ -349,10 +349,10 @@ namespace com.draromex.ng.services.common.basemodel.NG_Interface
 				iPos2 = 0;
 			int iPos3 = lpr.IndexOf("/");
 			int iPos4 = rpr.IndexOf("/");
-			// The first number runs from the first digit up to the first '/'; a name without '/'
-			// passes -1 as the length and throws.
-			String strLeftTemp = lpr.Substring(iPos1, iPos3 != -1 ? iPos3 - iPos1 : iPos3);
-			String strRightTemp = rpr.Substring(iPos2, iPos4 != -1 ? iPos4 - iPos2 : iPos4);
+			// The first number runs from the first digit up to the first '/', or to the end of a
+			// name without '/'.
+			String strLeftTemp = lpr.Substring(iPos1, iPos3 != -1 ? iPos3 - iPos1 : lpr.Length - iPos1);
+			String strRightTemp = rpr.Substring(iPos2, iPos4 != -1 ? iPos4 - iPos2 : rpr.Length - iPos2);
 
 			int iLeft = Convert.ToInt32(strLeftTemp);
 			int iRight = Convert.ToInt32(strRightTemp);
@@ -364,7 +364,8 @@ namespace com.draromex.ng.services.common.basemodel.NG_Interface
 					bLess = true;
 				else
 				{
-					if (strLeft == strRight)
+					// A second number is compared only when both names have a '/'.
+					if (strLeft == strRight && iPos3 != -1 && iPos4 != -1)
 					{
 						int pos5 = lpr.IndexOf("/", iPos3 + 1);
 						int pos6 = rpr.IndexOf("/", iPos4 + 1);

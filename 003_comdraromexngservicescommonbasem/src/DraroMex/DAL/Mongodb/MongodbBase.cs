@@ -226,9 +226,9 @@ namespace DraroMex.DAL.Mongodb
             List<BsonDocument> resultarr = db.ExcuteQuery(query);
             if (resultarr.Count > 0)
             {
-                // This guard compares with "[]" and only skips an empty array; a null domains
-                // field gives the text "BsonNull", which JArray.Parse cannot parse.
-                if (resultarr[0]["domains"].ToString() != "[]")
+                // ToString of a BSON null is the text "BsonNull"; this guard skips tenants whose
+                // domains field is null.
+                if (resultarr[0]["domains"].ToString() != "BsonNull")
                 {
                     string tenanatDomainName = resultarr[0]["domains"].ToString();
                     //解决了强制类型转换失败的问题，此问题在编写uitest and apitest功能用例中出现

@@ -147,6 +147,7 @@ namespace DraroMex.Tests
         public void BaselineHoldsTheCurrentLinksWithTheirEndsNamed()
         {
             SeedTopology();
+            Domain.GetCollection<BsonDocument>("L2Link_Current").InsertOne(Link("d2", "e0/9", "x9", "e1"));
             string folder = NewWorkFolder(true);
 
             Run(folder, "1");
@@ -158,6 +159,7 @@ namespace DraroMex.Tests
                 "R1,Device,e0/3,LAN-1,Media,m1,Ethernet",
                 "S2,Device,Po1&Po2,Host-1,MacDevice,eth0,",
                 "S2,Device,e0/5,S3,Device,e0/6,Shared",
+                "S2,Device,e0/9,x9,,e1,",
             }, File.ReadAllLines(Path.Combine(folder, "TestResult", "BaseLine", "L2_Topo_Type_BaseLine_New.csv")));
         }
 

@@ -10,6 +10,7 @@ using System.Collections;
 using System.Configuration;
 using System.Collections.Generic;
 using DraroMex.MiddleWare;
+using Newtonsoft.Json.Linq;
 
 
 namespace DraroMex.Tools.L2Topology
@@ -107,7 +108,7 @@ namespace DraroMex.Tools.L2Topology
             string Network_content = CommonFileUtility.ReadLog(NetworkSetting);
 
             //LoginBaseURL
-            string content = "grant_type=password&username=" + AutoUserName + "&password=" + AutoPassword + "&client_id=ngAuthApp&scope=system";
+            string content = "grant_type=password&username=" + Uri.EscapeDataString(AutoUserName) + "&password=" + Uri.EscapeDataString(AutoPassword) + "&client_id=ngAuthApp&scope=system";
             string ResponeStr = HttpRequest.SendHttpResponseWithForm(APIURL_Base + APIURL_Login, content, "application/json;charset=UTF-8", null, "post", null, null);
             // The token and user id come from fields of the login response. If either field is
             // missing, the run ends here with an exception.
@@ -183,9 +184,8 @@ namespace DraroMex.Tools.L2Topology
 
             //添加网络，开始Discover并Check状态
             var Taskguid = Guid.NewGuid().ToString();
-            // The network settings text is placed between single quotes exactly as read from the
-            // file.
-            var Network_path = "{'info':'" + Network_content + "'}";
+            // The network settings text, as read from the file, is the JSON string "info".
+            var Network_path = new JObject { ["info"] = Network_content }.ToString();
             InternalAPIs.Importnetworksetting(Network_path, TenantGuid, DomainID, Token, APIURL_Base + APIURL_Importnetworksetting);
             var IPListIDs = InternalAPIs.GetAllNetworkSetting(TenantGuid, DomainID, Token, APIURL_Base + APIURL_GetAllnetworksetting);
             InternalAPIs.StartRunDiscover(Taskguid, IPlist, 4, 0, TenantGuid, DomainID, Token, APIURL_Base + APIURL_StartDiscover, APIURL_Base + APIURL_GetAllnetworksettingIds);
@@ -443,6 +443,12 @@ namespace DraroMex.Tools.L2Topology
                         result.Add("DeviceFrom", "Media");
                     }
                 }
+            }
+            //In none of the tables: named by its id, from no table
+            if (result.Count == 0)
+            {
+                result.Add("DeviceName", DevID);
+                result.Add("DeviceFrom", "");
             }
             return result;
         }

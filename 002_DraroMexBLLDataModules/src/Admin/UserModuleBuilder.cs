@@ -72,7 +72,7 @@ namespace DraroMex.BLL.DataModules.Admin
             module_user.DisableAfter = false;
             // These values only matter if DisableAfter is set to true.
             module_user.DisableHour = "12";
-            module_user.DisableAMPM = "30";
+            module_user.DisableAMPM = "PM";
 
             module_user.AllowChangePSW = true;
             module_user.SystemManagement = "no";

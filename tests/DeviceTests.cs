@@ -170,7 +170,7 @@ namespace DraroMex.Tests
             Assert.True(phantom.IsPhantom());
             Assert.Equal(("i7", "Gi0/7"), (phantom.GetPhantomParentId(), phantom.GetPhantomParentName()));
             Assert.False(plain.IsPhantom());
-            Assert.Equal(("i1", "i1"), (plain.GetPhantomParentId(), plain.GetPhantomParentName()));
+            Assert.Equal(("i1", "Gi0/1"), (plain.GetPhantomParentId(), plain.GetPhantomParentName()));
             Assert.Equal("", new Ng_Interface("{'associatedKey':{}}").GetPhantomParentId());
         }
     }

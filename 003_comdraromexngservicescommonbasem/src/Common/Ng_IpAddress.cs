@@ -291,7 +291,7 @@ namespace com.draromex.ng.services.common.basemodel.Common
         }
 
         /// <summary>
-        /// Needs a '/'. The length is checked as text only: at most two characters, and
+        /// Needs a '/'. The length is checked as text only: one or two characters, and
         /// two-character values must not sort after "32".
         /// </summary>
         public static bool isValidIpAddressAndMaskLen(string ipAddressAndMask)
@@ -309,7 +309,7 @@ namespace com.draromex.ng.services.common.basemodel.Common
                 return false;
             }
             if (!isValidIpAddress(ipstr)) return false;
-            if (masklen.Length > 2) return false;
+            if (masklen.Length == 0 || masklen.Length > 2) return false;
             if (masklen.Length == 2 && masklen.CompareTo("32") > 0) return false;
             return true;
         }
@@ -409,6 +409,10 @@ namespace com.draromex.ng.services.common.basemodel.Common
 
             IPHostEntry host = Dns.GetHostEntry(Dns.GetHostName());
             var ip = host.AddressList.FirstOrDefault(address => address.AddressFamily == System.Net.Sockets.AddressFamily.InterNetwork);
+            if (ip == null)
+            {
+                return false;
+            }
 
             ipAddr = new Ng_IpAddress(ip.ToString());
             return true;
@@ -523,6 +527,8 @@ namespace com.draromex.ng.services.common.basemodel.Common
                 // below give back the same bit pattern.
                 sIpPrefixIpNum += iSegIpList[i] << (24 - i * 8);
             }
+            if (string.IsNullOrEmpty(strIpNum))
+                return false;
             int iIpNum = Convert.ToInt32(strIpNum);
             int iIpStartNum = sIpPrefixIpNum;
             long iIpEndNum = 0;
@@ -857,8 +863,8 @@ namespace com.draromex.ng.services.common.basemodel.Common
             // IPAddress.TryParse also takes a lone number such as "24", so a mask without '.' is a length.
             if (!Ng_IpAddress.isValidIpAddress(strMask) || strMask.IndexOf('.') == -1)
             {
-                int iLen = Convert.ToInt32(strMask);
-                if (strMask == "0" || (iLen <= 32 && iLen > 0))
+                int iLen;
+                if (Int32.TryParse(strMask, out iLen) && (strMask == "0" || (iLen <= 32 && iLen > 0)))
                 {
                     address_ = new Ng_IpAddress(strIp);
                     subnetMask_ = new Ng_IpAddress(Ng_IpAddress.getBitMaskByLength(iLen));
@@ -917,7 +923,7 @@ namespace com.draromex.ng.services.common.basemodel.Common
                 {
                     string maskstr = ipmask2.Substring(nPos + 1, ipmask2.Length - nPos - 1);
                     Int32 iMaskLen;
-                    if (Char.IsNumber(maskstr, 0) && Int32.TryParse(maskstr, out iMaskLen))
+                    if (maskstr.Length > 0 && Char.IsNumber(maskstr, 0) && Int32.TryParse(maskstr, out iMaskLen))
                     {
                         if (iMaskLen >= 0 && iMaskLen <= 32)
                         {

@@ -457,8 +457,8 @@ namespace com.draromex.ng.services.common.basemodel.NG_Interface
 			{
 				if (obj["intfs"] is JArray arry)
 				{
-					// Only the first linked interface is used; indexing an empty array throws.
-					JToken tokenObj = arry[0];
+					// Only the first linked interface is used; an empty array gives "".
+					JToken tokenObj = arry.FirstOrDefault();
 					if (tokenObj != null)
 					{
 
@@ -480,8 +480,8 @@ namespace com.draromex.ng.services.common.basemodel.NG_Interface
 		{
 			if (!IsPhantom())
 			{
-				// A non-phantom interface returns its own ID here, not its name.
-				return GetId();
+				// A non-phantom interface is its own parent, so its own name is returned.
+				return GetName();
 			}
 
 			JToken jsonObj = GetJson();
@@ -490,7 +490,7 @@ namespace com.draromex.ng.services.common.basemodel.NG_Interface
 			{
 				if (obj["intfs"] is JArray arry)
 				{
-					JToken tokenObj = arry[0];
+					JToken tokenObj = arry.FirstOrDefault();
 					if (tokenObj != null)
 					{
 

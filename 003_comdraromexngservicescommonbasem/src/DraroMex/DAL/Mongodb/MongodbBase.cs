@@ -34,9 +34,8 @@ namespace DraroMex.DAL.Mongodb
         {
             DraroMexDB db = new DraroMexDB(dbName, collectionName);
             List<BsonDocument> resultArr = db.GetAllData();
-            // LastOrDefault returns null on an empty collection, so indexing it throws instead of
-            // returning null; a missing targetNode field also throws.
-            return resultArr.LastOrDefault()[targetNode];
+            // An empty collection gives null; a missing targetNode field throws.
+            return resultArr.LastOrDefault()?[targetNode];
         }
 
         //查询节点

@@ -1,5 +1,4 @@
 using System;
-using DraroMex.Framework.Browser;
 using DraroMex.Common.Utility;
 using DraroMex.DAL.Mongodb;
 using MongoDB.Driver;
@@ -77,7 +76,6 @@ namespace DraroMex.Tools.L2Topology
 
         static void Main(string[] args)
         {
-            string BaseURL = TestBase.APIbaseUrl;
             // Exactly one argument is accepted. Anything else prints the usage text.
             if (args.Length != 1)
             {
@@ -109,23 +107,22 @@ namespace DraroMex.Tools.L2Topology
 
             //LoginBaseURL
             string content = "grant_type=password&username=" + Uri.EscapeDataString(AutoUserName) + "&password=" + Uri.EscapeDataString(AutoPassword) + "&client_id=ngAuthApp&scope=system";
-            string ResponeStr = HttpRequest.SendHttpResponseWithForm(APIURL_Base + APIURL_Login, content, "application/json;charset=UTF-8", null, "post", null, null);
+            string ResponseStr = HttpRequest.SendHttpResponseWithForm(APIURL_Base + APIURL_Login, content, "application/json;charset=UTF-8", null, "post", null, null);
             // The token and user id come from fields of the login response. If either field is
             // missing, the run ends here with an exception.
-            string Token = HttpRequest.Jobject(ResponeStr)["access_token"].ToString();
-            string UserID = HttpRequest.Jobject(ResponeStr)["userId"].ToString();
+            string Token = HttpRequest.Jobject(ResponseStr)["access_token"].ToString();
+            string UserID = HttpRequest.Jobject(ResponseStr)["userId"].ToString();
 
             //查询Tenant是否存在
             var TenantGuid = "";
-            Boolean TenantIsnew = false;
+            Boolean TenantExists = false;
             // For an existing tenant, an existing domain of the same name is deleted and created
             // again, so discovery always starts in a fresh domain.
             if (MongodbBase.IsTenantDBExist(TenantName, NGSystem, TenantCollection))
             {
                 PrintColorText(TenantName + " Exist，Verify" + DomainName + "exist or not.", ConsoleColor.Green);
-                // This flag is set only when the tenant already existed. That sends the run past
-                // the FSC/FS registration below.
-                TenantIsnew = true;
+                // An existing tenant sends the run past the FSC/FS registration below.
+                TenantExists = true;
                 TenantGuid = MongodbBase.DB_GetTenantModule(TenantName, NGSystem, TenantCollection).ID;
 
                 //如果Tenant存在，验证同名Domain是否存在，如Domain存在，则先删除再创建
@@ -157,7 +154,7 @@ namespace DraroMex.Tools.L2Topology
             }
 
             //是新创建的Tenant，添加FSC 添加FS 并将FS 重启，用于后续Discover & Benchmark 测试
-            if (!TenantIsnew)
+            if (!TenantExists)
             {
                 //注册FSC
                 PrintColorText(TenantName + " is new created Tenant ,Start to register and binding FSC &FS！", ConsoleColor.Green);
@@ -171,7 +168,7 @@ namespace DraroMex.Tools.L2Topology
                 PrintColorText("FS added successfully，Restarting FS service，Please waiting......", ConsoleColor.Green);
                 // The FS has to be registered and restarted before discovery. Otherwise the tasks
                 // below have no server to run on.
-                InternalAPIs.RemoteEditFSConfigAndRegiterFS(FS_Name, TenantName, FS_Key, FSC_IP, FS_IP, Convert.ToInt32(FSC_Port), FS_RemoteServer, "U");
+                InternalAPIs.RemoteEditFSConfigAndRegisterFS(FS_Name, TenantName, FS_Key, FSC_IP, FS_IP, Convert.ToInt32(FSC_Port), FS_RemoteServer, "U");
                 PrintColorText("FS Restarted successfully", ConsoleColor.Green);
             }
             else
@@ -180,18 +177,18 @@ namespace DraroMex.Tools.L2Topology
             }
 
             //获取新创建的域GUID
-            var DomainID = MongodbBase.DB_GetDomainGuidByDomainName(TenantName, DomainName, "NGSystem", "Tenant");
+            var DomainID = MongodbBase.DB_GetDomainGuidByDomainName(TenantName, DomainName, NGSystem, TenantCollection);
 
             //添加网络，开始Discover并Check状态
             var Taskguid = Guid.NewGuid().ToString();
             // The network settings text, as read from the file, is the JSON string "info".
-            var Network_path = new JObject { ["info"] = Network_content }.ToString();
-            InternalAPIs.Importnetworksetting(Network_path, TenantGuid, DomainID, Token, APIURL_Base + APIURL_Importnetworksetting);
-            var IPListIDs = InternalAPIs.GetAllNetworkSetting(TenantGuid, DomainID, Token, APIURL_Base + APIURL_GetAllnetworksetting);
+            var Network_json = new JObject { ["info"] = Network_content }.ToString();
+            InternalAPIs.Importnetworksetting(Network_json, TenantGuid, DomainID, Token, APIURL_Base + APIURL_Importnetworksetting);
+            InternalAPIs.GetAllNetworkSetting(TenantGuid, DomainID, Token, APIURL_Base + APIURL_GetAllnetworksetting);
             InternalAPIs.StartRunDiscover(Taskguid, IPlist, 4, 0, TenantGuid, DomainID, Token, APIURL_Base + APIURL_StartDiscover, APIURL_Base + APIURL_GetAllnetworksettingIds);
             // A failed discovery is only reported. The benchmark still runs afterwards.
-            var DiscoverSucess = InternalAPIs.DiscoverStatusCheck(Taskguid, DomainName);
-            if (DiscoverSucess)
+            var DiscoverSuccess = InternalAPIs.DiscoverStatusCheck(Taskguid, DomainName);
+            if (DiscoverSuccess)
             {
                 PrintColorText("Execute Discover Success! ......", ConsoleColor.Green);
             }
@@ -204,14 +201,14 @@ namespace DraroMex.Tools.L2Topology
             //创建Benchmark测试任务
             //GUID 格式 -【8】-【+-4】-【+-4】-【+-4】-【+-12】
             //依次8位，4位，4位，4位，12位随机字符
-            var UserGUID = RandomMethods.RandomString(8) + "-" + RandomMethods.RandomString(4) + "-" + RandomMethods.RandomString(4) + "-" + RandomMethods.RandomString(4) + "-" + RandomMethods.RandomString(12);
+            var BenchmarkGUID = RandomMethods.RandomString(8) + "-" + RandomMethods.RandomString(4) + "-" + RandomMethods.RandomString(4) + "-" + RandomMethods.RandomString(4) + "-" + RandomMethods.RandomString(12);
             //任务名
             var TaskName = "L2TopoAutomation" + RandomMethods.RandomString(3);
             // The definition is stored before the task starts, and the status check then follows
-            // the same UserGUID.
-            InternalAPIs.UpInsertBenchmarkDefinition(UserGUID, TaskName, TenantGuid, DomainID, Token, APIURL_Base + APIURL_UpInsertBenchmarkDefinition);
-            InternalAPIs.StartRunBenchmark(UserGUID, TenantGuid, DomainID, Token, APIURL_Base + APIURL_StartBenchmarkTask);
-            var BenchmarkSuccess = InternalAPIs.BenchmarkStatuscheck(UserGUID, DomainName);
+            // the same BenchmarkGUID.
+            InternalAPIs.UpInsertBenchmarkDefinition(BenchmarkGUID, TaskName, TenantGuid, DomainID, Token, APIURL_Base + APIURL_UpInsertBenchmarkDefinition);
+            InternalAPIs.StartRunBenchmark(BenchmarkGUID, TenantGuid, DomainID, Token, APIURL_Base + APIURL_StartBenchmarkTask);
+            var BenchmarkSuccess = InternalAPIs.BenchmarkStatuscheck(BenchmarkGUID, DomainName);
             if (BenchmarkSuccess)
             {
                 PrintColorText("Run Benchmark Success! ......", ConsoleColor.Green);
@@ -242,7 +239,7 @@ namespace DraroMex.Tools.L2Topology
             {
                 Console.WriteLine("Net use" + RemoteFilePath + " Failed，Remote get Baseline csv failed，Please check network！");
             }
-            DataTable ResultDT = ExecuteL2Test("L2_Topo_Type", BaseLinePath);
+            ExecuteL2Test("L2_Topo_Type", BaseLinePath);
             Console.WriteLine("End Execute L2 Automation Testing......");
             Console.WriteLine("Press any key to exit......");
             Console.ReadLine();
@@ -294,10 +291,10 @@ namespace DraroMex.Tools.L2Topology
             IMongoQuery q0 = Query.EQ("topoType", topoType);
             IMongoQuery q1 = Query.EQ("isCurrent", true);
             IMongoQuery q2 = Query.EQ("technology", "Legacy");
-            IMongoQuery[] QueryArrys = { q0, q1, q2 };
+            IMongoQuery[] QueryArray = { q0, q1, q2 };
             // Only the current Legacy table for this topoType counts, and the first match wins.
             // When there is no match, an empty name is returned after the error is printed.
-            List<BsonDocument> resultbson = MongodbBase.DB_QueryFilters(QueryArrys, DomainName, "TopologyTableManageTable");
+            List<BsonDocument> resultbson = MongodbBase.DB_QueryFilters(QueryArray, DomainName, "TopologyTableManageTable");
             if (resultbson.Count == 0)
             {
                 PrintColorText("Baseline Create Failed - No find 'Current' and '" + topoType + "' record in TopologyTableManageTable!", ConsoleColor.Red);
@@ -311,7 +308,6 @@ namespace DraroMex.Tools.L2Topology
         //将L2Topo等数据库表数据，读取到Datatable中
         private static DataTable DT_BaseLine_FromDB(string topoType)
         {
-            DataTable result = new DataTable();
             string L2TopoCollection = GetL2CollectionName(topoType);
             //1.获取L2原始数据
             List<BsonDocument> l2topo = MongodbBase.DB_GetALLData(DomainName, L2TopoCollection);
@@ -323,16 +319,16 @@ namespace DraroMex.Tools.L2Topology
             DataTable L2_TopoDataTable = BsonToDataTable(l2topo, L2_Topo_columns);
 
             //2.获取L2的MediaType
-            IMongoQuery q2i0 = Query.EQ("topoType", topoType);
-            IMongoQuery[] q2Arrays = { q2i0 };
+            IMongoQuery mediaQuery = Query.EQ("topoType", topoType);
+            IMongoQuery[] mediaQueries = { mediaQuery };
             // Media rows are filtered by the same topoType. Media ids are also the last fallback
             // when resolving device names.
-            List<BsonDocument> MedialDetail = MongodbBase.DB_QueryFilters(q2Arrays, DomainName, "Media");
+            List<BsonDocument> MediaDetail = MongodbBase.DB_QueryFilters(mediaQueries, DomainName, "Media");
             List<string> Media_columns = new List<string>();
             Media_columns.Add("_id");
             Media_columns.Add("type");
             Media_columns.Add("uniName");
-            DataTable MediaDataTable = BsonToDataTable(MedialDetail, Media_columns);
+            DataTable MediaDataTable = BsonToDataTable(MediaDetail, Media_columns);
 
             //3.获取所有设备名称
             List<BsonDocument> DeviceDetail = MongodbBase.DB_GetALLData(DomainName, "Device");
@@ -355,14 +351,11 @@ namespace DraroMex.Tools.L2Topology
             // Each topology row is joined to Media on nbrDevId = _id. This brings in the "type"
             // column that later becomes MediaType. The joined _id column is dropped straight
             // after.
-            DataTable TopoAndMediaMearged = MergeDataTable.LeftJoin_ByPrimaryKey(L2_TopoDataTable, "nbrDevId", MediaDataTable, "_id", ht);
-            TopoAndMediaMearged.Columns.Remove("_id");
+            DataTable TopoAndMediaMerged = MergeDataTable.LeftJoin_ByPrimaryKey(L2_TopoDataTable, "nbrDevId", MediaDataTable, "_id", ht);
+            TopoAndMediaMerged.Columns.Remove("_id");
 
             //Topo表和Meida表合并后，再合并设备表和MAC设备表
-            DataTable TopoMediaMergeBy1Columns = MergeDevice_MacDevice_L2Topo_ByDevID(TopoAndMediaMearged, DeviceDataTable, MacDevice_Columns_DataTable, MediaDataTable);
-
-            result = TopoMediaMergeBy1Columns; 
-            return result;
+            return MergeDevice_MacDevice_L2Topo_ByDevID(TopoAndMediaMerged, DeviceDataTable, MacDevice_Columns_DataTable, MediaDataTable);
         }
 
         //合并设备表 和MAC设备表 到Topo表上

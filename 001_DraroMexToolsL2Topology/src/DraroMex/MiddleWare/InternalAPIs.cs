@@ -65,7 +65,7 @@ namespace DraroMex.MiddleWare
         /// tenant, key and its controller's address into the front server's config file there,
         /// and restarts the front-server service on fsIP.
         /// </summary>
-        public static void RemoteEditFSConfigAndRegiterFS(string fsName, string tenantName, string fsKey, string fscIP, string fsIP, int fscPort, string remotePath, string driveLetter)
+        public static void RemoteEditFSConfigAndRegisterFS(string fsName, string tenantName, string fsKey, string fscIP, string fsIP, int fscPort, string remotePath, string driveLetter)
         {
             NetUseServer.NetUseCommand(remotePath, ConfigurationManager.AppSettings["RemoteUser"], ConfigurationManager.AppSettings["RemotePassword"], driveLetter);
             JObject config = new JObject { ["name"] = fsName, ["tenant"] = tenantName, ["key"] = fsKey, ["fscAddress"] = fscIP, ["fscPort"] = fscPort };

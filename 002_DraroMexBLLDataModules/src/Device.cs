@@ -35,9 +35,7 @@ namespace DraroMex.BLL.DataModules
         /// </summary>
         public static DeviceProperty GetDevicePropertyFormDB(string deviceName)
         {
-            DeviceProperty device = new DeviceProperty();
-
-            return device;
+            return new DeviceProperty();
         }
         /// <summary>
         /// A struct, so assigning or returning it copies the fields, but both List fields stay

@@ -74,8 +74,7 @@ namespace DraroMex.BLL.DataModules
         /// </summary>
         public static List<InterfaceProperty> GetInterfaceFromDB(string interfaceName)
         {
-            List<InterfaceProperty> interfaces = new List<InterfaceProperty>();
-            return interfaces;
+            return new List<InterfaceProperty>();
         }
     }
 }

@@ -66,8 +66,7 @@ namespace DraroMex.BLL.DataModules.Admin
         public static TenantModule InitTenant()
         {
             TenantModule module_tenant = new TenantModule();
-            string tenantname = "ATTEN-" + RandomMethods.RandomString(5);
-            module_tenant.TenantName = tenantname;
+            module_tenant.TenantName = "ATTEN-" + RandomMethods.RandomString(5);
             module_tenant.NodeSize = "1000";
             module_tenant.MaxPorts = "50";
             module_tenant.MaxCPU = "50";

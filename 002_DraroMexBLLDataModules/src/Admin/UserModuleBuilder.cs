@@ -79,8 +79,7 @@ namespace DraroMex.BLL.DataModules.Admin
 
             // 60 hours past today's midnight is 2 days and 12 hours, so the date part is two days
             // ahead: 5/10/2024 becomes 5/12/2024.
-            TimeSpan ts = new TimeSpan(60, 0, 0);
-            DateTime disableDay = DateTime.Now.Date.Add(ts);
+            DateTime disableDay = DateTime.Now.Date.Add(new TimeSpan(60, 0, 0));
             // Written as month/day/year with no leading zeros, such as "5/12/2024".
             module_user.DisableDate = disableDay.Month + "/" + disableDay.Day + "/" + disableDay.Year;
 

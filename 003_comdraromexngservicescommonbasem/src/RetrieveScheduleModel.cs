@@ -103,7 +103,7 @@ namespace com.draromex.ng.services.common.basemodel
     }
 
     /// <summary>
-    /// Ng_retrieveParam and Ng_additionalProcess come from the imported Common namespace.
+    /// Ng_retrieveParam and Ng_additionalProcess are declared in Ng_retrieveParam.cs.
     /// </summary>
     [BsonIgnoreExtraElements]
     [JsonObject]

@@ -56,7 +56,7 @@ namespace com.draromex.ng.services.common.basemodel.NG_CompoundDataView
     
 	/// <summary>
 	/// Compound view that bundles data view groups by id. defaultDataViewGroup names one group. The
-	/// shown code does not check that this id also appears in dataViewGroupList.
+	/// model does not check that this id also appears in dataViewGroupList.
 	/// </summary>
 	[BsonIgnoreExtraElements]
 	[JsonObject]

@@ -6,8 +6,8 @@ using static com.draromex.ng.services.common.basemodel.NG_DeviceCLog.Ng_log;
 namespace com.draromex.ng.services.common.basemodel.NG_DeviceCLog
 {
     /// <summary>
-    /// Storage model for a device change-log record. Each device field has its own wrapper type
-    /// from Ng_log, so a record holds only the fields that were logged.
+    /// Storage model for a device change-log record. Each device field has its own wrapper type,
+    /// so a record holds only the fields that were logged.
     /// </summary>
     [JsonObject]
     [BsonIgnoreExtraElements]

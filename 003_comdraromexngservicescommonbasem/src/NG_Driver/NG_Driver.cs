@@ -1,123 +1,71 @@
-using MongoDB.Bson;
+using com.draromex.ng.services.common.basemodel.Common;
 using MongoDB.Bson.Serialization.Attributes;
-using Newtonsoft.Json;
-using System.Collections.Generic;
 
 namespace com.draromex.ng.services.common.basemodel.NG_Driver
 {
-    /// <summary>
-    /// Together with Ng_config and Ng_properties this nests as properties.config.comparison. Each
-    /// level may be absent, so readers have to check for null at every step.
-    /// </summary>
-    [BsonIgnoreExtraElements]
-    [JsonObject]
-    public class Ng_comparison
-    {
-        /// <summary>
-        /// Nullable, so "not set" and 0 stay distinct. Code that uses this must choose its own
-        /// default when it is null.
-        /// </summary>
-        [BsonElement("skipLine")]
-        [JsonProperty("skipLine", NullValueHandling = NullValueHandling.Ignore)]
-        public int? skipLine { get; set; }
-
-        [BsonElement("options")]
-        [JsonProperty("options", NullValueHandling = NullValueHandling.Ignore)]
-        public List<string> options { get; set; }
-    }
-
-    [BsonIgnoreExtraElements]
-    [JsonObject]
-    public class Ng_config
-    {
-        [BsonElement("comparison")]
-        [JsonProperty("comparison", NullValueHandling = NullValueHandling.Ignore)]
-        public Ng_comparison comparison { get; set; }
-
-        /// <summary>
-        /// A three-state flag. Null means the setting was never stored, which is different from
-        /// false.
-        /// </summary>
-        [BsonElement("isSupportCli")]
-        [JsonProperty("isSupportCli", NullValueHandling = NullValueHandling.Ignore)]
-        public bool? isSupportCli { get; set; }
-
-        [BsonElement("cliConfigCommand")]
-        [JsonProperty("cliConfigCommand", NullValueHandling = NullValueHandling.Ignore)]
-        public string cliConfigCommand { get; set; }
-    }
-
-    [BsonIgnoreExtraElements]
-    [JsonObject]
-    public class Ng_properties
-    {
-        [BsonElement("config")]
-        [JsonProperty("config", NullValueHandling = NullValueHandling.Ignore)]
-        public Ng_config config { get; set; }
-    }
+    using Newtonsoft.Json;
 
     /// <summary>
-    /// PascalCase keys here differ from the camelCase used elsewhere. Keys match by exact case, so
-    /// renaming any of them stops stored values from loading.
+    /// Stored documents may hold fields not declared here. BsonIgnoreExtraElements skips those
+    /// fields so the read does not fail. Null properties are left out of JSON but are still written
+    /// to the database as BSON null.
     /// </summary>
-    [BsonIgnoreExtraElements]
     [JsonObject]
-    public class Ng_DriverCliParam
+    [BsonIgnoreExtraElements]
+    public class Ng_Driver
     {
-        [BsonElement("OnePageCmd")]
-        [JsonProperty("OnePageCmd", NullValueHandling = NullValueHandling.Ignore)]
-        public string OnePageCmd { get; set; }
+        /// <summary>
+        /// Stored as the document's _id but exchanged in JSON under the key "ID".
+        /// </summary>
+        [BsonId]
+        [JsonProperty("ID", NullValueHandling = NullValueHandling.Ignore)]
+        public string ID { get; set; }
 
-        [BsonElement("EnableCmd")]
-        [JsonProperty("EnableCmd", NullValueHandling = NullValueHandling.Ignore)]
-        public string EnableCmd { get; set; }
+        [BsonElement("properties")]
+        [JsonProperty("properties", NullValueHandling = NullValueHandling.Ignore)]
+        public Ng_properties properties { get; set; }
 
-        [BsonElement("QuitCmd")]
-        [JsonProperty("QuitCmd", NullValueHandling = NullValueHandling.Ignore)]
-        public string QuitCmd { get; set; }
+        [BsonElement("subType")]
+        [JsonProperty("subType", NullValueHandling = NullValueHandling.Ignore)]
+        public int? subType { get; set; }
 
-        [BsonElement("MorePagePrompt")]
-        [JsonProperty("MorePagePrompt", NullValueHandling = NullValueHandling.Ignore)]
-        public string MorePagePrompt { get; set; }
+        [BsonElement("name")]
+        [JsonProperty("name", NullValueHandling = NullValueHandling.Ignore)]
+        public string name { get; set; }
 
-        [BsonElement("YesNoPrompt")]
-        [JsonProperty("YesNoPrompt", NullValueHandling = NullValueHandling.Ignore)]
-        public string YesNoPrompt { get; set; }
+        [BsonElement("md5")]
+        [JsonProperty("md5", NullValueHandling = NullValueHandling.Ignore)]
+        public string md5 { get; set; }
 
-        [BsonElement("InvalidPrompt")]
-        [JsonProperty("InvalidPrompt", NullValueHandling = NullValueHandling.Ignore)]
-        public string InvalidPrompt { get; set; }
+        [BsonElement("author")]
+        [JsonProperty("author", NullValueHandling = NullValueHandling.Ignore)]
+        public string author { get; set; }
+
+        [BsonElement("subTypeName")]
+        [JsonProperty("subTypeName", NullValueHandling = NullValueHandling.Ignore)]
+        public string subTypeName { get; set; }
 
         /// <summary>
-        /// All numeric CLI settings are nullable, so a driver can leave any of them unset. No range
-        /// is checked here, so port or time values are used exactly as stored.
+        /// Uses the shared OperateInfo type, not the Ng_operateInfo class declared next to
+        /// Ng_DotScan.
         /// </summary>
-        [BsonElement("MaxInvalidCmdLen")]
-        [JsonProperty("MaxInvalidCmdLen", NullValueHandling = NullValueHandling.Ignore)]
-        public int? MaxInvalidCmdLen { get; set; }
-
-        [BsonElement("SleepTimeBeforePassword")]
-        [JsonProperty("SleepTimeBeforePassword", NullValueHandling = NullValueHandling.Ignore)]
-        public int? SleepTimeBeforePassword { get; set; }
-
-        [BsonElement("TelnetPort")]
-        [JsonProperty("TelnetPort", NullValueHandling = NullValueHandling.Ignore)]
-        public int? TelnetPort { get; set; }
-
-        [BsonElement("SSHPort")]
-        [JsonProperty("SSHPort", NullValueHandling = NullValueHandling.Ignore)]
-        public int? SSHPort { get; set; }
-
-        [BsonElement("LoginType")]
-        [JsonProperty("LoginType", NullValueHandling = NullValueHandling.Ignore)]
-        public int? LoginType { get; set; }
+        [BsonElement("operateInfo")]
+        [JsonProperty("operateInfo", NullValueHandling = NullValueHandling.Ignore)]
+        public OperateInfo operateInfo { get; set; }
 
         /// <summary>
-        /// The type is written out in full because it lives in another model namespace. Its shape
-        /// is defined there, and changes to it affect how drivers are stored.
+        /// Nullable so that an unset flag is dropped from JSON instead of being sent as false.
         /// </summary>
-        [BsonElement("LoginScript")]
-        [JsonProperty("LoginScript", NullValueHandling = NullValueHandling.Ignore)]
-        public com.draromex.ng.services.common.basemodel.NG_DeviceSetting.Ng_LoginScript LoginScript { get; set; }
+        [BsonElement("isEnable")]
+        [JsonProperty("isEnable", NullValueHandling = NullValueHandling.Ignore)]
+        public bool? isEnable { get; set; }
+
+        [BsonElement("content")]
+        [JsonProperty("content", NullValueHandling = NullValueHandling.Ignore)]
+        public string content { get; set; }
+
+        [BsonElement("cliParam")]
+        [JsonProperty("cliParam", NullValueHandling = NullValueHandling.Ignore)]
+        public Ng_DriverCliParam cliParam { get; set; }
     }
 }

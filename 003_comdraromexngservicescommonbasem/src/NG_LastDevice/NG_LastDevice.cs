@@ -1,205 +1,82 @@
 using MongoDB.Bson.Serialization.Attributes;
+using MongoDB.Bson.Serialization.IdGenerators;
 using Newtonsoft.Json;
-using System;
 
 namespace com.draromex.ng.services.common.basemodel.NG_LastDevice
 {
     /// <summary>
-    /// Change record shared by every attribute wrapper: two user fields ("cu", "eu"), a flag, an
-    /// operation code and two timestamps.
+    /// Root document for a device. Every field is a wrapper object, so a null member means that
+    /// field is absent, not that it has an empty value. Unknown stored fields are ignored on read.
     /// </summary>
     [BsonIgnoreExtraElements]
     [JsonObject]
-    public class Ng_log
-    {
-        [BsonElement("cu")]
-        [JsonProperty("cu", NullValueHandling = NullValueHandling.Ignore)]
-        public string cu { get; set; }
-
-        [BsonElement("eu")]
-        [JsonProperty("eu", NullValueHandling = NullValueHandling.Ignore)]
-        public string eu { get; set; }
-
-        /// <summary>
-        /// Nullable, so a document without "ie" reads back as null rather than false.
-        /// </summary>
-        [BsonElement("ie")]
-        [JsonProperty("ie", NullValueHandling = NullValueHandling.Ignore)]
-        public bool? ie { get; set; }
-
-        /// <summary>
-        /// Kept as a raw int; the meaning of each code is not defined in this file.
-        /// </summary>
-        [BsonElement("op")]
-        [JsonProperty("op", NullValueHandling = NullValueHandling.Ignore)]
-        public int? op { get; set; }
-
-        /// <summary>
-        /// Non-nullable, so NullValueHandling.Ignore never omits it. An absent database field reads
-        /// back as DateTime.MinValue and is then serialized to JSON as that value. A JSON null here
-        /// makes Json.NET throw during deserialization.
-        /// </summary>
-        [BsonElement("ut")]
-        [JsonProperty("ut", NullValueHandling = NullValueHandling.Ignore)]
-        public DateTime ut { get; set; }
-
-        /// <summary>
-        /// Same rules as "ut". By default the MongoDB driver stores DateTime as UTC and returns it
-        /// with DateTimeKind.Utc, so local times are converted on write.
-        /// </summary>
-        [BsonElement("vt")]
-        [JsonProperty("vt", NullValueHandling = NullValueHandling.Ignore)]
-        public DateTime vt { get; set; }
-    }
-
-    [BsonIgnoreExtraElements]
-    [JsonObject]
-    public class Ng_driver
-    {
-        [BsonElement("cv")]
-        [JsonProperty("cv", NullValueHandling = NullValueHandling.Ignore)]
-        public string cv { get; set; }
-
-        [BsonElement("log")]
-        [JsonProperty("log", NullValueHandling = NullValueHandling.Ignore)]
-        public Ng_log log { get; set; }
-    }
-
-    [BsonIgnoreExtraElements]
-    [JsonObject]
-    public class Ng_isIPAccouting
-    {
-        [BsonElement("cv")]
-        [JsonProperty("cv", NullValueHandling = NullValueHandling.Ignore)]
-        public bool? cv { get; set; }
-
-        [BsonElement("log")]
-        [JsonProperty("log", NullValueHandling = NullValueHandling.Ignore)]
-        public Ng_log log { get; set; }
-    }
-
-    [BsonIgnoreExtraElements]
-    [JsonObject]
-    public class Ng_isIPSLA
-    {
-        [BsonElement("cv")]
-        [JsonProperty("cv", NullValueHandling = NullValueHandling.Ignore)]
-        public bool? cv { get; set; }
-
-        [BsonElement("log")]
-        [JsonProperty("log", NullValueHandling = NullValueHandling.Ignore)]
-        public Ng_log log { get; set; }
-    }
-
-    [BsonIgnoreExtraElements]
-    [JsonObject]
-    public class Ng_isMulticastRouting
-    {
-        [BsonElement("cv")]
-        [JsonProperty("cv", NullValueHandling = NullValueHandling.Ignore)]
-        public bool? cv { get; set; }
-
-        [BsonElement("log")]
-        [JsonProperty("log", NullValueHandling = NullValueHandling.Ignore)]
-        public Ng_log log { get; set; }
-    }
-
-    [BsonIgnoreExtraElements]
-    [JsonObject]
-    public class Ng_isNetflow
-    {
-        [BsonElement("cv")]
-        [JsonProperty("cv", NullValueHandling = NullValueHandling.Ignore)]
-        public bool? cv { get; set; }
-
-        [BsonElement("log")]
-        [JsonProperty("log", NullValueHandling = NullValueHandling.Ignore)]
-        public Ng_log log { get; set; }
-    }
-
-    [BsonIgnoreExtraElements]
-    [JsonObject]
-    public class Ng_isSNMPConfig
-    {
-        [BsonElement("cv")]
-        [JsonProperty("cv", NullValueHandling = NullValueHandling.Ignore)]
-        public bool? cv { get; set; }
-
-        [BsonElement("log")]
-        [JsonProperty("log", NullValueHandling = NullValueHandling.Ignore)]
-        public Ng_log log { get; set; }
-    }
-
-    [BsonIgnoreExtraElements]
-    [JsonObject]
-    public class Ng_isTagSwitchingIp
-    {
-        [BsonElement("cv")]
-        [JsonProperty("cv", NullValueHandling = NullValueHandling.Ignore)]
-        public bool? cv { get; set; }
-
-        [BsonElement("log")]
-        [JsonProperty("log", NullValueHandling = NullValueHandling.Ignore)]
-        public Ng_log log { get; set; }
-    }
-
-    /// <summary>
-    /// The main type is an int code rather than text; the mapping from code to meaning lives
-    /// outside these classes.
-    /// </summary>
-    [BsonIgnoreExtraElements]
-    [JsonObject]
-    public class Ng_mainType
+    public class Ng_LastDevice
     {
         /// <summary>
-        /// Nullable, so a missing value stays null instead of defaulting to 0. This avoids
-        /// confusing an absent field with code 0.
+        /// Maps to the document's _id in storage but appears as "ID" in JSON, so the same value has
+        /// different key names in the two formats.
         /// </summary>
-        [BsonElement("cv")]
-        [JsonProperty("cv", NullValueHandling = NullValueHandling.Ignore)]
-        public int? cv { get; set; }
-
+        [BsonId]
+        [JsonProperty("ID", NullValueHandling = NullValueHandling.Ignore)]
+        public string ID { get; set; }
+        /// <summary>
+        /// All element names below are matched literally against stored documents. Correcting the
+        /// spelling of a key makes existing data read back as null.
+        /// </summary>
+        [BsonElement("driver")]
+        [JsonProperty("driver", NullValueHandling = NullValueHandling.Ignore)]
+        public Ng_driver driver { get; set; }
+        /// <summary>
+        /// The key is spelled exactly as stored. Both attributes must keep the same text or the
+        /// BSON and JSON shapes diverge.
+        /// </summary>
+        [BsonElement("isIPAccouting")]
+        [JsonProperty("isIPAccouting", NullValueHandling = NullValueHandling.Ignore)]
+        public Ng_isIPAccouting isIPAccouting { get; set; }
+        [BsonElement("isIPSLA")]
+        [JsonProperty("isIPSLA", NullValueHandling = NullValueHandling.Ignore)]
+        public Ng_isIPSLA isIPSLA { get; set; }
+        [BsonElement("isMulticastRouting")]
+        [JsonProperty("isMulticastRouting", NullValueHandling = NullValueHandling.Ignore)]
+        public Ng_isMulticastRouting isMulticastRouting { get; set; }
+        [BsonElement("isNetflow")]
+        [JsonProperty("isNetflow", NullValueHandling = NullValueHandling.Ignore)]
+        public Ng_isNetflow isNetflow { get; set; }
+        [BsonElement("isSNMPConfig")]
+        [JsonProperty("isSNMPConfig", NullValueHandling = NullValueHandling.Ignore)]
+        public Ng_isSNMPConfig isSNMPConfig { get; set; }
+        [BsonElement("isTagSwitchingIp")]
+        [JsonProperty("isTagSwitchingIp", NullValueHandling = NullValueHandling.Ignore)]
+        public Ng_isTagSwitchingIp isTagSwitchingIp { get; set; }
+        /// <summary>
+        /// This log sits at document level, separate from the logs inside each field wrapper.
+        /// </summary>
         [BsonElement("log")]
         [JsonProperty("log", NullValueHandling = NullValueHandling.Ignore)]
         public Ng_log log { get; set; }
-    }
-
-    [BsonIgnoreExtraElements]
-    [JsonObject]
-    public class Ng_mintf
-    {
-        [BsonElement("cv")]
-        [JsonProperty("cv", NullValueHandling = NullValueHandling.Ignore)]
-        public string cv { get; set; }
-
-        [BsonElement("log")]
-        [JsonProperty("log", NullValueHandling = NullValueHandling.Ignore)]
-        public Ng_log log { get; set; }
-    }
-
-    [BsonIgnoreExtraElements]
-    [JsonObject]
-    public class Ng_mip
-    {
-        [BsonElement("cv")]
-        [JsonProperty("cv", NullValueHandling = NullValueHandling.Ignore)]
-        public string cv { get; set; }
-
-        [BsonElement("log")]
-        [JsonProperty("log", NullValueHandling = NullValueHandling.Ignore)]
-        public Ng_log log { get; set; }
-    }
-
-    [BsonIgnoreExtraElements]
-    [JsonObject]
-    public class Ng_model
-    {
-        [BsonElement("cv")]
-        [JsonProperty("cv", NullValueHandling = NullValueHandling.Ignore)]
-        public string cv { get; set; }
-
-        [BsonElement("log")]
-        [JsonProperty("log", NullValueHandling = NullValueHandling.Ignore)]
-        public Ng_log log { get; set; }
+        [BsonElement("mainType")]
+        [JsonProperty("mainType", NullValueHandling = NullValueHandling.Ignore)]
+        public Ng_mainType mainType { get; set; }
+        [BsonElement("mintf")]
+        [JsonProperty("mintf", NullValueHandling = NullValueHandling.Ignore)]
+        public Ng_mintf mintf { get; set; }
+        [BsonElement("mip")]
+        [JsonProperty("mip", NullValueHandling = NullValueHandling.Ignore)]
+        public Ng_mip mip { get; set; }
+        [BsonElement("model")]
+        [JsonProperty("model", NullValueHandling = NullValueHandling.Ignore)]
+        public Ng_model model { get; set; }
+        [BsonElement("name")]
+        [JsonProperty("name", NullValueHandling = NullValueHandling.Ignore)]
+        public Ng_name name { get; set; }
+        [BsonElement("oid")]
+        [JsonProperty("oid", NullValueHandling = NullValueHandling.Ignore)]
+        public Ng_oid oid { get; set; }
+        [BsonElement("subType")]
+        [JsonProperty("subType", NullValueHandling = NullValueHandling.Ignore)]
+        public Ng_subType subType { get; set; }
+        [BsonElement("vendor")]
+        [JsonProperty("vendor", NullValueHandling = NullValueHandling.Ignore)]
+        public Ng_vendor vendor { get; set; }
     }
 }

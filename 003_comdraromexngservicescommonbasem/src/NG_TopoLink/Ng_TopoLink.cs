@@ -34,7 +34,7 @@ namespace com.draromex.ng.services.common.basemodel.NG_TopoLink
 		}
 		
 		/// <summary>
-		/// Ng_fromEdge and Ng_toEdge are declared in another namespace; these are not the
+		/// Ng_fromEdge and Ng_toEdge are declared in Ng_linkEdges.cs; these are not the
 		/// lower-case Ng_fromedge and Ng_toedge classes of the change log model.
 		/// </summary>
 		[JsonProperty("fromEdge", NullValueHandling = NullValueHandling.Ignore)]	

@@ -281,12 +281,12 @@ namespace com.draromex.ng.services.common.basemodel.NG_Device
             {
                 Ng_Interface pInterface = item.Value;
                 JToken jInterface = pInterface.GetJsonValue();
-                JArray hsrps = jInterface["hsrp"] as JArray;
+                JArray hsrps = jInterface[DBConst.g_strIntfHsrp] as JArray;
                 if (null != hsrps)
                 {
                     foreach (JToken hsrp in hsrps)
                     {
-                        JArray ips = hsrp["ips"] as JArray;
+                        JArray ips = hsrp[DBConst.g_strIntfHsrp_Ips] as JArray;
                         if (null != ips)
                         {
                             foreach (JToken ip in ips)

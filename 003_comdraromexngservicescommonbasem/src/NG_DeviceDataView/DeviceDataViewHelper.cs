@@ -44,7 +44,7 @@ namespace com.draromex.ng.services.common.basemodel.NG_DeviceDataView
             var posList = devDataView.dataViewData.devPosList;
             // Overflow entries live under the device position named "overflowPos", inside its
             // extraData.
-            Ng_devPos extraDataPositions = posList.Where(pos => pos.posName.Equals("overflowPos")).FirstOrDefault();
+            Ng_devPos extraDataPositions = posList.Where(pos => pos.posName.Equals(DataViewPosName.overflowPos)).FirstOrDefault();
 
             Ng_overflow exPosition = null;
             if (extraDataPositions != null && extraDataPositions.extraData != null && extraDataPositions.extraData.overflowList != null)
@@ -68,7 +68,7 @@ namespace com.draromex.ng.services.common.basemodel.NG_DeviceDataView
             // First() throws when no interface has this key value.
             Ng_intfInfo intfInfo = intfInfoList.Where(info => info.intf.intfKeyObj.value.Equals(intfKey)).First();
             var posList = intfInfo.intfPosList;
-            Ng_intfPos extraDataPositions = posList.Where(pos => pos.posName.Equals("overflowPos")).FirstOrDefault();
+            Ng_intfPos extraDataPositions = posList.Where(pos => pos.posName.Equals(DataViewPosName.overflowPos)).FirstOrDefault();
 
             Ng_overflow exPosition = null;
             if (extraDataPositions != null && extraDataPositions.extraData != null && extraDataPositions.extraData.overflowList != null)

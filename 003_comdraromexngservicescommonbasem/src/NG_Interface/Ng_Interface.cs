@@ -35,7 +35,7 @@ namespace com.draromex.ng.services.common.basemodel.NG_Interface
 		{
 			m_bIsPhantom = false;
 			// Any "associatedKey" member, even an empty object, marks this interface as phantom.
-			JToken token = jsonRoot["associatedKey"];
+			JToken token = jsonRoot[DBConst.g_strPhantomIntf_AssociatedKey];
 			if (token != null)
 			{
 				m_bIsPhantom = true;
@@ -48,7 +48,7 @@ namespace com.draromex.ng.services.common.basemodel.NG_Interface
 			m_bIsPhantom = false;
 			// Same phantom test as the JToken constructor, run on the object the base class parsed
 			// from the string.
-			JToken token = m_jsonObj["associatedKey"];
+			JToken token = m_jsonObj[DBConst.g_strPhantomIntf_AssociatedKey];
 			if (token != null)
 			{
 				m_bIsPhantom = true;
@@ -452,7 +452,7 @@ namespace com.draromex.ng.services.common.basemodel.NG_Interface
 			}
 
 			JToken jsonObj = GetJson();
-			JToken obj = jsonObj["associatedKey"];
+			JToken obj = jsonObj[DBConst.g_strPhantomIntf_AssociatedKey];
 			if (obj != null)
 			{
 				if (obj["intfs"] is JArray arry)
@@ -462,7 +462,7 @@ namespace com.draromex.ng.services.common.basemodel.NG_Interface
 					if (tokenObj != null)
 					{
 
-						JToken obj2 = tokenObj["_id"];
+						JToken obj2 = tokenObj[DBConst.g_strPhantomIntf_ID];
 						if (obj2 != null)
 						{
 							return (String)obj2;
@@ -485,7 +485,7 @@ namespace com.draromex.ng.services.common.basemodel.NG_Interface
 			}
 
 			JToken jsonObj = GetJson();
-			JToken obj = jsonObj["associatedKey"];
+			JToken obj = jsonObj[DBConst.g_strPhantomIntf_AssociatedKey];
 			if (obj != null)
 			{
 				if (obj["intfs"] is JArray arry)
@@ -494,7 +494,7 @@ namespace com.draromex.ng.services.common.basemodel.NG_Interface
 					if (tokenObj != null)
 					{
 
-						JToken obj2 = tokenObj["name"];
+						JToken obj2 = tokenObj[DBConst.g_strPhantomIntf_Name];
 						if (obj2 != null)
 						{
 							return (String)obj2;

@@ -30,10 +30,10 @@ namespace com.draromex.ng.services.common.basemodel.NG_MplsCloud
         public Ng_MplsCE()
         {
             m_iAsNum = -1;
-            m_iCreateFlag = 1;
+            m_iCreateFlag = NG_MplscloudConstants.MPLS_PE_FLAG_DYNAMIC;
         }
 
-        public Ng_MplsCE(string strCeId, string strCeIntfId, string routingProtocol, int asNum, string desc, int createFlag = 1,string strIp = "")
+        public Ng_MplsCE(string strCeId, string strCeIntfId, string routingProtocol, int asNum, string desc, int createFlag = NG_MplscloudConstants.MPLS_PE_FLAG_DYNAMIC,string strIp = "")
         {
             m_strCeId = strCeId;
             m_strCeIntfId = strCeIntfId;
@@ -51,9 +51,9 @@ namespace com.draromex.ng.services.common.basemodel.NG_MplsCloud
         /// </summary>
         public string GetCreateFlagStringByInt(int createFlag)
         {
-            if (createFlag == 0)
+            if (createFlag == NG_MplscloudConstants.MPLS_PE_FLAG_STATIC)
                 return "Static";
-            else if (createFlag == 1)
+            else if (createFlag == NG_MplscloudConstants.MPLS_PE_FLAG_DYNAMIC)
                 return "Dynamic";
             else
                 return "Dynamic";
@@ -162,7 +162,7 @@ namespace com.draromex.ng.services.common.basemodel.NG_MplsCloud
         /// An existing CE with the same device id and interface is updated in place; otherwise a
         /// new one is appended. An empty ce or ceIf is ignored.
         /// </summary>
-        public void AddNeighbor(string ce, string ceIf, string ceIfVpn, string routingProtocol, int asNum, string desc, int createFlag = 1, string strPeIp = "")
+        public void AddNeighbor(string ce, string ceIf, string ceIfVpn, string routingProtocol, int asNum, string desc, int createFlag = NG_MplscloudConstants.MPLS_PE_FLAG_DYNAMIC, string strPeIp = "")
         {
             //add in memory
             if (ce == "" || ceIf == "")
@@ -208,7 +208,7 @@ namespace com.draromex.ng.services.common.basemodel.NG_MplsCloud
         /// Keeps every CE except matches. An empty ceIf matches all interfaces of the CE; createflg
         /// 2 matches any create flag, while other values match only CEs with that flag.
         /// </summary>
-        public void DeleteNeighbor(string ce, string ceIf, int createflg = 2)
+        public void DeleteNeighbor(string ce, string ceIf, int createflg = NG_MplscloudConstants.MPLS_PE_FLAG_ALL)
         {
             List<Ng_MplsCE> vecnCE = new List<Ng_MplsCE>();
             foreach (Ng_MplsCE itce in m_vecNeighborCE)
@@ -219,7 +219,7 @@ namespace com.draromex.ng.services.common.basemodel.NG_MplsCloud
                     continue;
                 }
 
-                if (2 != createflg)
+                if (NG_MplscloudConstants.MPLS_PE_FLAG_ALL != createflg)
                 {
                     if (createflg != itce.GetCreateFlag())
                     {
@@ -269,7 +269,7 @@ namespace com.draromex.ng.services.common.basemodel.NG_MplsCloud
             {
                 foreach (Ng_MplsCE itce in m_vecNeighborCE)
                 {
-                    if (itce.GetCreateFlag() == 1)
+                    if (itce.GetCreateFlag() == NG_MplscloudConstants.MPLS_PE_FLAG_DYNAMIC)
                     { }
                     else
                     {
@@ -425,9 +425,9 @@ namespace com.draromex.ng.services.common.basemodel.NG_MplsCloud
             root["bMplsIgnoreVrfIf"] = m_bIgnoreVrfIf;
             root["mplsVrfNames"] = m_strVrfNames;
             // Type codes are fixed for every cloud; both main and sub type use the same value.
-            root["mainType"] = 1024;
+            root["mainType"] = (int)EnumDeviceType.virtual_mpls_cloud;
             root["mainTypeName"] = "MPLS Cloud";
-            root["subType"] = 1024;
+            root["subType"] = (int)EnumDeviceType.virtual_mpls_cloud;
             root["subTypeName"] = "MPLS Cloud";
 
             JArray jsArr = new JArray();

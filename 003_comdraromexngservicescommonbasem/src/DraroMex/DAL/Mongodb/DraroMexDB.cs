@@ -27,7 +27,7 @@ namespace DraroMex.DAL.Mongodb
             this.collectionName = collectionName;
         }
 
-        public List<BsonDocument> ExcuteQuery(IMongoQuery query)
+        public List<BsonDocument> ExecuteQuery(IMongoQuery query)
         {
             return ExecuteQuery<BsonDocument>(query);
         }

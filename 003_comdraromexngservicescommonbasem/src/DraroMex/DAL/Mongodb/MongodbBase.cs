@@ -19,8 +19,7 @@ namespace DraroMex.DAL.Mongodb
         {
             DraroMexDB db = new DraroMexDB(dbName, collectionName);
             var query = Query.EQ(filterName, filterValue);
-            var resultarr = db.ExcuteQuery(query);
-            return resultarr;
+            return db.ExecuteQuery(query);
         }
 
         /// <summary>
@@ -42,8 +41,7 @@ namespace DraroMex.DAL.Mongodb
         public static List<BsonDocument> DB_GetNodesByQuery(IMongoQuery query, string dbName, string collectionName)
         {
             DraroMexDB db = new DraroMexDB(dbName, collectionName);
-            var resultarr = db.ExcuteQuery(query);
-            return resultarr;
+            return db.ExecuteQuery(query);
         }
 
         //获取过滤节点下的节点数据
@@ -52,7 +50,7 @@ namespace DraroMex.DAL.Mongodb
             List<string> res = new List<string>();
             DraroMexDB db = new DraroMexDB(dbName, collectionName);
             var query = Query.EQ(filterName, filterValue);
-            List<BsonDocument> resultarr = db.ExcuteQuery(query);
+            List<BsonDocument> resultarr = db.ExecuteQuery(query);
             foreach (BsonDocument one in resultarr)
             {
                 // Every matched document must carry targetNode, or the indexer throws; values are
@@ -68,7 +66,7 @@ namespace DraroMex.DAL.Mongodb
             string res = null;
             DraroMexDB db = new DraroMexDB(dbName, collectionName);
             var query = Query.EQ(filterName, filterValue);
-            List<BsonDocument> resultarr = db.ExcuteQuery(query);
+            List<BsonDocument> resultarr = db.ExecuteQuery(query);
             if (resultarr.Count > 0)
             {
                 // Only the first match is read, and a match lacking targetNode throws rather than
@@ -84,7 +82,7 @@ namespace DraroMex.DAL.Mongodb
             string res = null;
             DraroMexDB db = new DraroMexDB(dbName, collectionName);
             var query = Query.EQ(filterName, filterValue);
-            List<BsonDocument> resultarr = db.ExcuteQuery(query);
+            List<BsonDocument> resultarr = db.ExecuteQuery(query);
             if (resultarr.Count > 0)
             {
                 // The result is a string, converted back to a BsonValue on return, so the original
@@ -99,7 +97,7 @@ namespace DraroMex.DAL.Mongodb
         {
             DraroMexDB db = new DraroMexDB(dbName, collectionName);
             var query = Query.EQ(filterName, filterValue);
-            List<BsonDocument> resultarr = db.ExcuteQuery(query);
+            List<BsonDocument> resultarr = db.ExecuteQuery(query);
             if (resultarr.Count > 0)
             {
                 // Throws if the first match lacks targetNode or if that field is not an array;
@@ -110,24 +108,24 @@ namespace DraroMex.DAL.Mongodb
         }
 
         //是否存在节点数据
-        public static bool DB_IsDataExits(string filter, string filtername, string dbName, string collectionName)
+        public static bool DB_IsDataExits(string filterName, string filterValue, string dbName, string collectionName)
         {
-            bool exit = false;
+            bool exists = false;
             DraroMexDB db = new DraroMexDB(dbName, collectionName);
-            var query = Query.EQ(filter, filtername);
-            List<BsonDocument> resultarr = db.ExcuteQuery(query);
+            var query = Query.EQ(filterName, filterValue);
+            List<BsonDocument> resultarr = db.ExecuteQuery(query);
             if (resultarr.Count > 0)
             {
-                exit = true;
+                exists = true;
             }
-            return exit;
+            return exists;
         }
 
         //租户名在库中是否存在
         public static bool IsTenantDBExist(string tenantName, string dbName, string collectionName)
         {
             DraroMexDB db = new DraroMexDB(dbName, collectionName);
-            bool exit = false;
+            bool exists = false;
             List<MongoTenant> resultarr = db.ExecuteQuery<MongoTenant>(Query.EQ("name", tenantName));
             if (resultarr.Count > 0)
             {
@@ -135,17 +133,17 @@ namespace DraroMex.DAL.Mongodb
                 // true when at least one tenant has this exact name.
                 if (resultarr[0].name == tenantName)
                 {
-                    exit = true;
+                    exists = true;
                 }
             }
-            return exit;
+            return exists;
         }
 
         //获取租户信息
         public static MongoTenant DB_GetTenantModule(string tenantName, string dbName, string collectionName)
         {
             DraroMexDB db = new DraroMexDB(dbName, collectionName);
-            var tantent = new MongoTenant();
+            var tenant = new MongoTenant();
             List<MongoTenant> resultarr = db.ExecuteQuery<MongoTenant>(Query.EQ("name", tenantName));
             if (resultarr.Count > 0)
             {
@@ -155,11 +153,11 @@ namespace DraroMex.DAL.Mongodb
                     // MongoTenant is returned rather than null.
                     if (one.name == tenantName)
                     {
-                        tantent = one;
+                        tenant = one;
                     }
                 }
             }
-            return tantent;
+            return tenant;
         }
 
         //获取租户子网的guid
@@ -188,32 +186,32 @@ namespace DraroMex.DAL.Mongodb
         //租户下的子网是否存在，一个租户下不能有相同的子网
         public static bool DB_IsDomainExit(string tenantname, string domainname, string dbName, string collectionName)
         {
-            bool exit = false;
+            bool exists = false;
             DraroMexDB db = new DraroMexDB(dbName, collectionName);
             var query = Query.EQ("name", tenantname);
-            List<BsonDocument> resultarr = db.ExcuteQuery(query);
+            List<BsonDocument> resultarr = db.ExecuteQuery(query);
             if (resultarr.Count > 0)
             {
                 // ToString of a BSON null is the text "BsonNull"; this guard skips tenants whose
                 // domains field is null, though an absent field still throws.
                 if (resultarr[0]["domains"].ToString() != "BsonNull")
                 {
-                    string tenanatDomainName = resultarr[0]["domains"].ToString();
+                    string domainsJson = resultarr[0]["domains"].ToString();
                     //解决了强制类型转换失败的问题，此问题在编写uitest and apitest功能用例中出现
-                    JArray obj_tmp = JArray.Parse(tenanatDomainName);
-                    foreach (var item in obj_tmp)
+                    JArray domains = JArray.Parse(domainsJson);
+                    foreach (var item in domains)
                     {
                         // Name matching is exact and case-sensitive; the first matching domain
                         // ends the search.
                         if (item["name"].ToString() == domainname)
                         {
-                            exit = true;
+                            exists = true;
                             break;
                         }
                     }
                 }
             }
-            return exit;
+            return exists;
         }
 
         //根据domainname获取子网的guid
@@ -222,17 +220,17 @@ namespace DraroMex.DAL.Mongodb
             string guid = null;
             DraroMexDB db = new DraroMexDB(dbName, collectionName);
             var query = Query.EQ("name", tenantname);
-            List<BsonDocument> resultarr = db.ExcuteQuery(query);
+            List<BsonDocument> resultarr = db.ExecuteQuery(query);
             if (resultarr.Count > 0)
             {
                 // ToString of a BSON null is the text "BsonNull"; this guard skips tenants whose
                 // domains field is null.
                 if (resultarr[0]["domains"].ToString() != "BsonNull")
                 {
-                    string tenanatDomainName = resultarr[0]["domains"].ToString();
+                    string domainsJson = resultarr[0]["domains"].ToString();
                     //解决了强制类型转换失败的问题，此问题在编写uitest and apitest功能用例中出现
-                    JArray obj_tmp = JArray.Parse(tenanatDomainName);
-                    foreach (var item in obj_tmp)
+                    JArray domains = JArray.Parse(domainsJson);
+                    foreach (var item in domains)
                     {
                         if (item["name"].ToString() == domainname)
                         {
@@ -250,8 +248,7 @@ namespace DraroMex.DAL.Mongodb
         {
             // Despite the name, this returns every document in the collection, not a count.
             DraroMexDB db = new DraroMexDB(dbName: dbname, collectionName: collectionName);
-            List<BsonDocument> resultBson = db.GetAllData<BsonDocument>();
-            return resultBson;
+            return db.GetAllData<BsonDocument>();
         }
 
         /// <summary>
@@ -292,7 +289,6 @@ namespace DraroMex.DAL.Mongodb
             DraroMexDB db = new DraroMexDB(dbname, collectionName);
             var res = db.GetAllData<BsonDocument>();
             List<string> fscTenantInfos = new List<string>();
-            string fscTenantInfo;
             if (res.Count > 0)
             {
                 foreach (var item in res)
@@ -301,8 +297,7 @@ namespace DraroMex.DAL.Mongodb
                     fscTenantInfos.Add("{'$$hashKey':'" + key + "','fscId':'','fscName':'','id':'" + item["_id"].ToString() + "','isSelected':true,'name':'" + item["name"].ToString() + "'}");
                 }
             }
-            fscTenantInfo = string.Join(",", fscTenantInfos);
-            return fscTenantInfo;
+            return string.Join(",", fscTenantInfos);
         }
 
         /// <summary>
@@ -312,15 +307,13 @@ namespace DraroMex.DAL.Mongodb
         public static List<BsonDocument> DB_QueryFilters(IMongoQuery[] Filters, string dbName, string collectionName, bool mainDB = true, string connectstr = null)
         {
             DraroMexDB db = new DraroMexDB(dbName, collectionName, mainDB, connectstr);
-            var resultarr = db.ExcuteQuery(Query.And(Filters));
-            return resultarr;
+            return db.ExecuteQuery(Query.And(Filters));
         }
 
         public static List<BsonDocument> DB_GetALLData(string dbName, string collectionName, bool mainDB = true, string connectstr = null)
         {
             DraroMexDB db = new DraroMexDB(dbName, collectionName, mainDB, connectstr);
-            var resultarr = db.GetAllData();
-            return resultarr;
+            return db.GetAllData();
         }
 
         //更新数据库数据
@@ -337,21 +330,21 @@ namespace DraroMex.DAL.Mongodb
         /// <summary>
         /// 获取指定数据库中表格中的某一个数据值
         /// </summary>
-        /// <param name="i">表格数据的所在序列</param>
+        /// <param name="rowIndex">表格数据的所在序列</param>
         /// <param name="targetNode">表格数据字段的指定位置</param>
         /// <param name="dbName">数据库名</param>
         /// <param name="collectionName">集合名</param>
         /// <returns></returns>
-        public static string DB_GetTableRowDataByIndex(int i, string targetNode, string dbName, string collectionName)
+        public static string DB_GetTableRowDataByIndex(int rowIndex, string targetNode, string dbName, string collectionName)
         {
             string res = null;
             DraroMexDB db = new DraroMexDB(dbName, collectionName);
             var resultarr = db.GetAllData();
             if (resultarr.Count > 0)
             {
-                // i indexes the documents in the order GetAllData returns them; an i outside
-                // 0..Count-1 throws, and an empty collection returns null.
-                res = resultarr[i][targetNode].ToString();
+                // rowIndex indexes the documents in the order GetAllData returns them; a rowIndex
+                // outside 0..Count-1 throws, and an empty collection returns null.
+                res = resultarr[rowIndex][targetNode].ToString();
             }
             return res;
         }

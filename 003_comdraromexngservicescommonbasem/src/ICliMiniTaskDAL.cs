@@ -35,11 +35,8 @@ namespace com.draromex.ng.services.common.basemodel
         List<string> GetShowTab(string cliMiniTaskId);
         bool SetShowTab(string cliMiniTaskId, List<string> devicesDisplay);
 
-        /// <summary>
-        /// The setter's parameter is named as an id but takes the whole result tree.
-        /// </summary>
         NG_CliMiniTaskCmdTree.CliMiniTaskCmdTree GetLastResult(string cliMiniTaskId);
-        bool SetLastResult(string cliMiniTaskId, NG_CliMiniTaskCmdTree.CliMiniTaskCmdTree currentResultId);
+        bool SetLastResult(string cliMiniTaskId, NG_CliMiniTaskCmdTree.CliMiniTaskCmdTree lastResult);
 
         NGDomain.Option GetOption(string cliMiniTaskId);
         bool SetOption(string cliMiniTaskId, NGDomain.Option option);

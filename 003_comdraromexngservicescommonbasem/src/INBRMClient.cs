@@ -52,13 +52,13 @@ namespace com.draromex.ng.services.common.basemodel
         /// <summary>
         /// 得到最近的单一job或者task的运行实例信息。
         /// </summary>
-        bool GetRootRunTimeInfoOfJobOrTask(string JobOrTaskIDs, out CRMRunTimeInfo joInfo);
+        bool GetRootRunTimeInfoOfJobOrTask(string sJobOrTaskID, out CRMRunTimeInfo runTimeInfo);
 
 
         /// <summary>
         /// 得到当前单一任务或者job的所以实例信息。
         /// </summary>
-        bool GetRunTimeInfoOfJobOrTasks(IEnumerable<string> JobOrTaskIDs, out IEnumerable<CRMRunTimeInfo> joInfo);
+        bool GetRunTimeInfoOfJobOrTasks(IEnumerable<string> JobOrTaskIDs, out IEnumerable<CRMRunTimeInfo> runTimeInfos);
 
         /// <summary>
         /// 根据id获取job的回调函数

@@ -85,6 +85,6 @@ namespace com.draromex.ng.services.common.basemodel
         /// <summary>
         /// The flag tells whether the stored content is left out of the results.
         /// </summary>
-        IEnumerable<Ng_DeviceData> GetDeviceDataBySourceId(string sourceId, bool IgoreContent);
+        IEnumerable<Ng_DeviceData> GetDeviceDataBySourceId(string sourceId, bool ignoreContent);
     }
 }

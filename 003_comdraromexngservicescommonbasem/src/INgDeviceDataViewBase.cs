@@ -12,7 +12,7 @@ namespace com.draromex.ng.services.common.basemodel
         /// </summary>
         bool RemoveAll();
 
-        bool UpInsert(Ng_DeviceDataViewBase gdv);
+        bool UpInsert(Ng_DeviceDataViewBase deviceDataViewBase);
 
         /// <summary>
         /// Upserts by device id instead of by the view's own key.

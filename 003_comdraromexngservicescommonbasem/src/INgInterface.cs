@@ -15,9 +15,9 @@ namespace com.draromex.ng.services.common.basemodel
         /// </summary>
         bool GetIfObjByKey(string strDevGuid, string interfaceKey, ref string strIntfDoc);
 
-        bool GetIfObj(string strIntfGuid, ref string lsIntf);
+        bool GetIfObj(string strIntfGuid, ref string strIntfDoc);
 
-        bool GetIfObj(string strIntfGuid, ref NG_Interface.Ng_Interface lsIntf);
+        bool GetIfObj(string strIntfGuid, ref NG_Interface.Ng_Interface intf);
 
         bool GetIfObjList(string strDevGuid, ref List<string> lsIntfDoc);
 

@@ -22,7 +22,7 @@ namespace com.draromex.ng.services.common.basemodel
         /// <summary>
         /// This overload closes sessions by map and user rather than by session id.
         /// </summary>
-        void CloseMapSession(MapInfo mappage, string user);
+        void CloseMapSession(MapInfo mapInfo, string user);
 
         MapSession GetMapsessionById(string strMapSessionId);
 
@@ -46,6 +46,6 @@ namespace com.draromex.ng.services.common.basemodel
         /// Inserts a ready-built session, unlike InsertMapSession, which builds one from a name and
         /// map.
         /// </summary>
-        void Insert(MapSession mapssSession);
+        void Insert(MapSession mapSession);
     }
 }

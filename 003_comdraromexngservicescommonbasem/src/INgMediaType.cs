@@ -11,7 +11,7 @@ namespace com.draromex.ng.services.common.basemodel
         /// The media type is returned through the ref parameter; the bool reports whether it was
         /// found.
         /// </summary>
-        bool GetMediaType(string strMediaTypeId, ref NG_MediaType.Ng_MediaType ngMedia);
+        bool GetMediaType(string strMediaTypeId, ref NG_MediaType.Ng_MediaType ngMediaType);
 
         IEnumerable<NG_MediaType.Ng_MediaType> GetAllMediaTypes();
 

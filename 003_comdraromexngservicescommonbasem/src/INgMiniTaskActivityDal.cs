@@ -46,7 +46,7 @@ namespace com.draromex.ng.services.common.basemodel
 
         void ReleaseFromGroup(string strGroupId, IEnumerable<string> listActivityIds, string strUser);
 
-        void RemoveActivityById(string strActivtyId);
+        void RemoveActivityById(string strActivityId);
 
         void RemoveByMapSession(string strMapSessionId);
 

@@ -15,9 +15,9 @@ namespace com.draromex.ng.services.common.basemodel
         IEnumerable<MiniTaskTodo> ListTaskTodo(IEnumerable<string> ids);
 
         /// <summary>
-        /// aboveTodoId sets where the new item goes in the order; isCoopy marks it as a copy.
+        /// aboveTodoId sets where the new item goes in the order; isCopy marks it as a copy.
         /// </summary>
-        void InsertTodo(MiniTaskTodo todo, string aboveTodoId, string strUser, bool isCoopy);
+        void InsertTodo(MiniTaskTodo todo, string aboveTodoId, string strUser, bool isCopy);
 
         void UpdateTodo(MiniTaskTodo todo, string strUser);
 

@@ -36,9 +36,9 @@ namespace com.draromex.ng.services.common.basemodel
         bool AddDomainInTenant(string tenantGuid, Ng_domains newDomain);
         bool DeleteDomainInTenant(string tenantGuid, string domainGuid);
         /// <summary>
-        /// On failure the reason is returned through strError; ndoeSize is passed through as named.
+        /// On failure the reason is returned through strError.
         /// </summary>
-        bool EditDomain(string tenantGuid, string domainGuid, string domainDisplayName, string domainDescr, int ndoeSize, ref string strError);
+        bool EditDomain(string tenantGuid, string domainGuid, string domainDisplayName, string domainDescr, int nodeSize, ref string strError);
         bool AddUsersInDomain(string tenantGuid, string domainGuid, List<string> lsUserIds);
         /// <summary>
         /// On failure the reason is returned through errorMsg.

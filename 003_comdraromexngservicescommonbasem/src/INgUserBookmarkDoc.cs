@@ -7,7 +7,7 @@ namespace com.draromex.ng.services.common.basemodel
     /// </summary>
     public interface INgUserBookmarkDoc
     {
-        bool UpInsert(Ng_UserBookmarkDoc mapViewOptions);
+        bool UpInsert(Ng_UserBookmarkDoc userBookmarkDoc);
 
         Ng_UserBookmarkDoc GetBookmarkDocByUserId(string strUserId);
     }

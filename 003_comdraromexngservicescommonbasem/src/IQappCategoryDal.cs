@@ -39,6 +39,6 @@ namespace com.draromex.ng.services.common.basemodel
         /// <summary>
         /// Returns names from qappNames that fail validation under the given parent.
         /// </summary>
-        IEnumerable<string> ValidateQappName(IEnumerable<string> qappNames, string parnetId);
+        IEnumerable<string> ValidateQappName(IEnumerable<string> qappNames, string parentId);
     }
 }

@@ -13,7 +13,7 @@ namespace com.draromex.ng.services.common.basemodel
          /// Misspellings in member names are part of the contract; renaming breaks every
          /// implementer and caller.
          /// </summary>
-         string GeSiteIDByURI(string siteUri, int siteCatagroy);
+         string GeSiteIDByURI(string siteUri, int siteCategory);
 
          Ng_Site_New GetSiteDefinitonBySiteID(string siteId);
         Ng_Site_New GetSitePropertiesBySiteID(string siteId);

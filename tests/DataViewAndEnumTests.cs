@@ -59,7 +59,7 @@ namespace DraroMex.Tests
         {
             foreach (EnumDeviceElemtType type in Enum.GetValues(typeof(EnumDeviceElemtType)))
                 Assert.Equal(type, type.ToStr().ToEnumDeviceElemtType());
-            foreach (string name in EnumExtention.deviceTypes2.Keys)
+            foreach (string name in EnumExtention.deviceTypesByName.Keys)
                 Assert.Equal(name, name.ToEnumDeviceType().ToString());
             Assert.Equal("iplocation", EnumDeviceElemtType.EnumDETIpLocation.ToStr());
             Assert.Equal(EnumDeviceType.virtual_mpls_cloud, "virtual_mpls_cloud".ToEnumDeviceType());

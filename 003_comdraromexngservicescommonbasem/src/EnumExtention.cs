@@ -10,7 +10,7 @@ namespace com.draromex.ng.services.common.basemodel
         /// <summary>
         /// 设备元素枚举类型
         /// </summary>
-        public static Dictionary<EnumDeviceElemtType, string> deviceElementTypes1 = new Dictionary<EnumDeviceElemtType, string> 
+        public static Dictionary<EnumDeviceElemtType, string> deviceElementTypeNames = new Dictionary<EnumDeviceElemtType, string> 
         {
             { EnumDeviceElemtType.EnumDETNone, "none" },
             { EnumDeviceElemtType.EnumDETInt, "int" },
@@ -32,7 +32,7 @@ namespace com.draromex.ng.services.common.basemodel
         /// <summary>
         /// 设备元素枚举类型
         /// </summary>
-        public static Dictionary<string, EnumDeviceElemtType> deviceElementTypes2 = new Dictionary<string, EnumDeviceElemtType> 
+        public static Dictionary<string, EnumDeviceElemtType> deviceElementTypesByName = new Dictionary<string, EnumDeviceElemtType> 
         {
             { "none", EnumDeviceElemtType.EnumDETNone },
             { "int", EnumDeviceElemtType.EnumDETInt },
@@ -55,7 +55,7 @@ namespace com.draromex.ng.services.common.basemodel
          /// <summary>
         /// 设备类型枚举类型
         /// </summary>
-        public static Dictionary<string, EnumDeviceType> deviceTypes2 = new Dictionary<string, EnumDeviceType> 
+        public static Dictionary<string, EnumDeviceType> deviceTypesByName = new Dictionary<string, EnumDeviceType> 
         {
             { "invalid", EnumDeviceType.invalid },
             { "unknown", EnumDeviceType.unknown },
@@ -89,9 +89,9 @@ namespace com.draromex.ng.services.common.basemodel
         /// <returns>字符串描述</returns>
         public static string ToStr(this EnumDeviceElemtType dataType)
         {
-            // Throws KeyNotFoundException for an enum value missing from deviceElementTypes1; a
+            // Throws KeyNotFoundException for an enum value missing from deviceElementTypeNames; a
             // new enum member needs entries in both tables.
-            return deviceElementTypes1[dataType];
+            return deviceElementTypeNames[dataType];
         }
 
         /// <summary>
@@ -102,15 +102,15 @@ namespace com.draromex.ng.services.common.basemodel
         public static EnumDeviceElemtType ToEnumDeviceElemtType(this string strType)
         {
             // The lookup is exact and case-sensitive, e.g. "Int" throws where "int" works; this
-            // table must stay the inverse of deviceElementTypes1.
-            return deviceElementTypes2[strType];
+            // table must stay the inverse of deviceElementTypeNames.
+            return deviceElementTypesByName[strType];
         }
 
         public static EnumDeviceType ToEnumDeviceType(this string strType)
         {
-            // The lookup is exact and case-sensitive; strings not in deviceTypes2 throw rather
+            // The lookup is exact and case-sensitive; strings not in deviceTypesByName throw rather
             // than mapping to unknown or invalid.
-            return deviceTypes2[strType];
+            return deviceTypesByName[strType];
         }
 
         public static int ToInt(this EnumDeviceActionType type)

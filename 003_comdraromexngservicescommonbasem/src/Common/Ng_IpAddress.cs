@@ -10,7 +10,7 @@ using MongoDB.Bson.Serialization.Attributes;
 
 namespace com.draromex.ng.services.common.basemodel.Common
 {
-    #region IpAdress
+    #region IpAddress
 
     public class Ng_IpAddress
     {
@@ -160,8 +160,7 @@ namespace com.draromex.ng.services.common.basemodel.Common
         }
         public Ng_IpAddress getRevertedAddress()
         {
-            UInt32 revertedAddr = ~ident_;
-            return new Ng_IpAddress(revertedAddr);
+            return new Ng_IpAddress(~ident_);
         }
         /// <summary>
         /// Compares classful networks, not networks under any given mask.
@@ -385,8 +384,7 @@ namespace com.draromex.ng.services.common.basemodel.Common
         public static string getMask(int iLength)
         {
             UInt32 mask = getBitMaskByLength(iLength);
-            Ng_IpAddress ipaddr = new Ng_IpAddress(mask);
-            return ipaddr.textForm();
+            return new Ng_IpAddress(mask).textForm();
         }
         /// <summary>
         /// Shift counts on a 32-bit value use only their low five bits, so a shift by 32 would
@@ -520,38 +518,38 @@ namespace com.draromex.ng.services.common.basemodel.Common
                 return false;
             else if (iSegNum == 4 && !string.IsNullOrEmpty(strIpNum))
                 return false;
-            int sIpPrefixIpNum = 0;
+            int iPrefixIpNum = 0;
             for (int i = 0; i < iSegNum; i++)
             {
                 // Shifting into the top byte can wrap into the sign bit of int; the UInt32 casts
                 // below give back the same bit pattern.
-                sIpPrefixIpNum += iSegIpList[i] << (24 - i * 8);
+                iPrefixIpNum += iSegIpList[i] << (24 - i * 8);
             }
             if (string.IsNullOrEmpty(strIpNum))
                 return false;
             int iIpNum = Convert.ToInt32(strIpNum);
-            int iIpStartNum = sIpPrefixIpNum;
+            int iIpStartNum = iPrefixIpNum;
             long iIpEndNum = 0;
             if (iIpNum == 0)
             {
-                iIpEndNum = sIpPrefixIpNum + (1 << (3 - iSegNum) * 8) - 1;
+                iIpEndNum = iPrefixIpNum + (1 << (3 - iSegNum) * 8) - 1;
                 DicIpRanges.Add(new Ng_IpAddress((UInt32)iIpStartNum), new Ng_IpAddress((UInt32)iIpEndNum));
             }
             else
             {
-                int bitAdd = 1;
+                int multiplier = 1;
                 // Multipliers 1, 10 and 100 cover the last segment followed by zero, one or two
                 // more digits.
                 for (int i = 0; i < 3; i++)
                 {
                     // Stop once the smallest value with this many digits is above 255; for "25",
                     // 2500 ends the loop.
-                    if (iIpNum * bitAdd > 255)
+                    if (iIpNum * multiplier > 255)
                     {
                         break;
                     }
-                    int iTempIpStartNum = sIpPrefixIpNum + ((iIpNum * bitAdd) << (24 - iSegNum * 8));
-                    iIpEndNum = ((long)((iIpNum + 1) * bitAdd) << (24 - iSegNum * 8)) - 1;
+                    int iTempIpStartNum = iPrefixIpNum + ((iIpNum * multiplier) << (24 - iSegNum * 8));
+                    iIpEndNum = ((long)((iIpNum + 1) * multiplier) << (24 - iSegNum * 8)) - 1;
                     // Caps the end at the top of the space under the fixed segments. With two
                     // fixed segments, "25" gives 250–259 in the third byte, which is cut back to
                     // end at 255.255.
@@ -559,9 +557,9 @@ namespace com.draromex.ng.services.common.basemodel.Common
                     if (iIpEndNum > iTempIpEndNumTop)
                         iIpEndNum = iTempIpEndNumTop;
 
-                    iIpEndNum = sIpPrefixIpNum + iIpEndNum;
+                    iIpEndNum = iPrefixIpNum + iIpEndNum;
                     DicIpRanges.Add(new Ng_IpAddress((UInt32)iTempIpStartNum), new Ng_IpAddress((UInt32)iIpEndNum));
-                    bitAdd *= 10;
+                    multiplier *= 10;
                 }
             }
             return true;
@@ -657,15 +655,15 @@ namespace com.draromex.ng.services.common.basemodel.Common
             }
             else
             {
-                UInt32 fullmask = (UInt32)0x1;
-                int tempLen = maskLen;
+                UInt32 fullmask = 0x1;
+                int originalMaskLen = maskLen;
                 while (maskLen > 1)
                 {
                     fullmask = fullmask << 1;
                     fullmask++;
                     maskLen--;
                 }
-                fullmask = fullmask << (32 - tempLen);
+                fullmask = fullmask << (32 - originalMaskLen);
                 subnetMask_ = new Ng_IpAddress(fullmask);
             }
         }
@@ -759,11 +757,11 @@ namespace com.draromex.ng.services.common.basemodel.Common
         }
         public bool isFullMask()
         {
-            return (subnetMask_.bitForm() == (UInt32)0xFFFFFFFF);
+            return (subnetMask_.bitForm() == 0xFFFFFFFF);
         }
         public void setFullMask()
         {
-            subnetMask_ = new Ng_IpAddress((UInt32)0xFFFFFFFF);
+            subnetMask_ = new Ng_IpAddress(0xFFFFFFFF);
         }
         public Ng_IpAddress unmaskedAddress()
         {
@@ -843,8 +841,7 @@ namespace com.draromex.ng.services.common.basemodel.Common
 
         public string textFormByMaskLen()
         {
-            string r = address_.textForm() + "/" + Convert.ToString(getMaskLen());
-            return r;
+            return address_.textForm() + "/" + Convert.ToString(getMaskLen());
         }
         /// <summary>
         /// Text without '/' gives false. After it comes either a dotted mask or a length of 0 to 32.
@@ -989,13 +986,13 @@ namespace com.draromex.ng.services.common.basemodel.Common
         {
 
 
-            char[] ch = ipmask.ToCharArray();
+            char[] chars = ipmask.ToCharArray();
             string str = "";
-            foreach (char i in ch)
+            foreach (char c in chars)
             {
-                if ((i >= '0' && i <= '9') || i == '.' || i == '/')
+                if ((c >= '0' && c <= '9') || c == '.' || c == '/')
                 {
-                    str += i.ToString();
+                    str += c.ToString();
                     continue;
                 }
                 else if (!string.IsNullOrEmpty(str))
@@ -1105,15 +1102,15 @@ namespace com.draromex.ng.services.common.basemodel.Common
                 // new try.
                 iIndex = iLastIndex;
             }
-            foreach (string str7 in lstRet)
+            foreach (string strMac in lstRet)
             {
                 if (bNBFormat)
                 {
-                    lstMacaddress.Add(new Ng_MacAddress(str7).TextForm(4));
+                    lstMacaddress.Add(new Ng_MacAddress(strMac).TextForm(4));
                 }
                 else
                 {
-                    lstMacaddress.Add(str7);
+                    lstMacaddress.Add(strMac);
                 }
             }
         }
@@ -1207,8 +1204,8 @@ namespace com.draromex.ng.services.common.basemodel.Common
         }
         public string IPMaskLen()
         {
-            Ng_IpLocation ngIplication = new Ng_IpLocation(m_ip.maskedAddress(), m_ip.subnetMask());
-            return ngIplication.textFormByMaskLen();
+            Ng_IpLocation maskedLocation = new Ng_IpLocation(m_ip.maskedAddress(), m_ip.subnetMask());
+            return maskedLocation.textFormByMaskLen();
         }
 
         public bool IsSamesSubnet(Ng_Ip OneIP)

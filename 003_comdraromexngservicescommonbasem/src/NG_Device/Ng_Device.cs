@@ -18,7 +18,7 @@ namespace com.draromex.ng.services.common.basemodel.NG_Device
     {
 
         //interface json key->value,value是interface label
-        private Dictionary<string, Ng_Interface> m_mapInteface = new Dictionary<string, Ng_Interface>();
+        private Dictionary<string, Ng_Interface> m_mapInterface = new Dictionary<string, Ng_Interface>();
         //phantom interface, json key->json value，key是schema full name，value是interface map,并且key只能是interface name；
         //这里是为了快速获得Phantom interface 的普通信息，
         private Dictionary<string, Dictionary<string, Ng_Interface>> m_mapPhantomInterfaces = new Dictionary<string, Dictionary<string, Ng_Interface>>();
@@ -189,7 +189,7 @@ namespace com.draromex.ng.services.common.basemodel.NG_Device
         /// </summary>
         public Dictionary<string, Ng_Interface> GetInterfaces()
         {
-            return this.m_mapInteface;
+            return this.m_mapInterface;
         }
 
         /// <summary>
@@ -197,9 +197,9 @@ namespace com.draromex.ng.services.common.basemodel.NG_Device
         /// </summary>
         public Ng_Interface GetInterface(string strIf)
         {
-            if (m_mapInteface.ContainsKey(strIf))
+            if (m_mapInterface.ContainsKey(strIf))
             {
-                return m_mapInteface[strIf];
+                return m_mapInterface[strIf];
             }
             return null;
         }
@@ -211,7 +211,7 @@ namespace com.draromex.ng.services.common.basemodel.NG_Device
         /// </summary>
         public Ng_Interface GetInterfaceById(string strIfId)
         {
-            foreach (var item in m_mapInteface)
+            foreach (var item in m_mapInterface)
             {
                 Ng_Interface intf = item.Value;
                 Guid id;
@@ -225,7 +225,7 @@ namespace com.draromex.ng.services.common.basemodel.NG_Device
         //查找有这个ip地址的接口
         public Ng_Interface GetInterfaceByIp(string strIp)
         {
-            foreach (var item in m_mapInteface)
+            foreach (var item in m_mapInterface)
             {
                 var intf = item.Value;
                 var ips = intf.GetIPs();
@@ -255,7 +255,7 @@ namespace com.draromex.ng.services.common.basemodel.NG_Device
                 }
                 else
                 {
-                    m_mapInteface[pInterface.GetName()] = pInterface;
+                    m_mapInterface[pInterface.GetName()] = pInterface;
                 }
 
 
@@ -277,7 +277,7 @@ namespace com.draromex.ng.services.common.basemodel.NG_Device
         {
 
             Dictionary<string, Ng_Interface> mapInterfaces = new Dictionary<string, Ng_Interface>();
-            foreach (var item in m_mapInteface)
+            foreach (var item in m_mapInterface)
             {
                 Ng_Interface pInterface = item.Value;
                 JToken jInterface = pInterface.GetJsonValue();
@@ -307,7 +307,7 @@ namespace com.draromex.ng.services.common.basemodel.NG_Device
         public List<Ng_Interface> GetL2Interfaces()
         {
             List<Ng_Interface> l2Interfaces = new List<Ng_Interface>();
-            foreach (var item in m_mapInteface)
+            foreach (var item in m_mapInterface)
             {
                 Ng_Interface pInterface = item.Value;
                 if (null != pInterface)
@@ -324,7 +324,7 @@ namespace com.draromex.ng.services.common.basemodel.NG_Device
         public List<Ng_Interface> GetL3Interfaces()
         {
             List<Ng_Interface> l3Interfaces = new List<Ng_Interface>();
-            foreach (var item in m_mapInteface)
+            foreach (var item in m_mapInterface)
             {
                 Ng_Interface pInterface = item.Value;
                 if (null != pInterface)
@@ -342,7 +342,7 @@ namespace com.draromex.ng.services.common.basemodel.NG_Device
         public void SetIntefaces(Dictionary<string, Ng_Interface> mapInterface)
         {
             // The map is taken by reference, not copied.
-            this.m_mapInteface = mapInterface;
+            this.m_mapInterface = mapInterface;
         }
 
         public void SetPhantomIntefaces(Dictionary<string, Dictionary<string, Ng_Interface>> mapPhantomInterfaces)
@@ -352,7 +352,7 @@ namespace com.draromex.ng.services.common.basemodel.NG_Device
 
         /*获得phantom interfacs 普通信息的map，其中外Map的key是schema full name，
          * 内Map的key是interface name*/
-        public Dictionary<string, Dictionary<string, Ng_Interface>> GeAlltPhantomInterfaces()
+        public Dictionary<string, Dictionary<string, Ng_Interface>> GetAllPhantomInterfaces()
         {
             return m_mapPhantomInterfaces;
         }

@@ -44,18 +44,18 @@ namespace com.draromex.ng.services.common.basemodel.NG_DeviceDataView
             var posList = devDataView.dataViewData.devPosList;
             // Overflow entries live under the device position named "overflowPos", inside its
             // extraData.
-            Ng_devPos extraDataPositions = posList.Where(pos => pos.posName.Equals(DataViewPosName.overflowPos)).FirstOrDefault();
+            Ng_devPos overflowContainer = posList.Where(pos => pos.posName.Equals(DataViewPosName.overflowPos)).FirstOrDefault();
 
-            Ng_overflow exPosition = null;
-            if (extraDataPositions != null && extraDataPositions.extraData != null && extraDataPositions.extraData.overflowList != null)
+            Ng_overflow overflow = null;
+            if (overflowContainer != null && overflowContainer.extraData != null && overflowContainer.extraData.overflowList != null)
             {
-                var exPosList = extraDataPositions.extraData.overflowList;
+                var overflowList = overflowContainer.extraData.overflowList;
                 // First() throws when the overflow list has no entry with this posName, so a
                 // missing name is an exception here, not null; null comes back only when the
                 // "overflowPos" entry, its extraData or its overflowList is absent.
-                exPosition = exPosList.Where(pos => pos.posName.Equals(posName)).First();
+                overflow = overflowList.Where(pos => pos.posName.Equals(posName)).First();
             }
-            return exPosition;
+            return overflow;
         }
 
         /// <summary>
@@ -68,17 +68,17 @@ namespace com.draromex.ng.services.common.basemodel.NG_DeviceDataView
             // First() throws when no interface has this key value.
             Ng_intfInfo intfInfo = intfInfoList.Where(info => info.intf.intfKeyObj.value.Equals(intfKey)).First();
             var posList = intfInfo.intfPosList;
-            Ng_intfPos extraDataPositions = posList.Where(pos => pos.posName.Equals(DataViewPosName.overflowPos)).FirstOrDefault();
+            Ng_intfPos overflowContainer = posList.Where(pos => pos.posName.Equals(DataViewPosName.overflowPos)).FirstOrDefault();
 
-            Ng_overflow exPosition = null;
-            if (extraDataPositions != null && extraDataPositions.extraData != null && extraDataPositions.extraData.overflowList != null)
+            Ng_overflow overflow = null;
+            if (overflowContainer != null && overflowContainer.extraData != null && overflowContainer.extraData.overflowList != null)
             {
-                var exPosList = extraDataPositions.extraData.overflowList;
+                var overflowList = overflowContainer.extraData.overflowList;
                 // First() throws on a name absent from the list; null only when the overflow
                 // container is missing.
-                exPosition = exPosList.Where(extraDataPos => extraDataPos.posName.Equals(posName)).First();
+                overflow = overflowList.Where(pos => pos.posName.Equals(posName)).First();
             }
-            return exPosition;
+            return overflow;
         }
 
         /// <summary>
@@ -105,15 +105,14 @@ namespace com.draromex.ng.services.common.basemodel.NG_DeviceDataView
         public static Ng_intfPos getIntfPositionInfoByName(Ng_intfInfo intfInfo, string posName)
         {
             var posList = intfInfo.intfPosList;
-            Ng_intfPos position = posList.Where(pos => pos.posName.Equals(posName)).First();
-            return position;
+            return posList.Where(pos => pos.posName.Equals(posName)).First();
         }
 
         public static Boolean isDataUnitInUnitList(String unitId, List<NG_DataViewDefinition.Ng_dataUnit> unitList)
         {
             // Matching is by uId alone; duplicates still count as present.
-            var operatedIntfKeyList = unitList.Where(unit => unit.uId.Equals(unitId));
-            return operatedIntfKeyList.Count() == 0 ? false : true;
+            var matchingUnits = unitList.Where(unit => unit.uId.Equals(unitId));
+            return matchingUnits.Count() == 0 ? false : true;
         }
 
     }

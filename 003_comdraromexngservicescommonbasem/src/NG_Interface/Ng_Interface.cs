@@ -137,20 +137,18 @@ namespace com.draromex.ng.services.common.basemodel.NG_Interface
 		public Ng_Ip GetIP(String strSubnet)
 		{
 			//Convert input to IP
-			Ng_Ip refer = new Ng_Ip(strSubnet);
-			Ng_Ip cIP = null;
-			List<Ng_Ip> Ipgrp = GetIPs();
-			foreach (Ng_Ip cobjIp in Ipgrp)
+			Ng_Ip target = new Ng_Ip(strSubnet);
+			foreach (Ng_Ip ip in GetIPs())
 			{
 				// Returns the first IP that shares a subnet with the given address, or null when
 				// none matches.
-				if (cobjIp.IsSamesSubnet(refer))
+				if (ip.IsSamesSubnet(target))
 				{
-					return cobjIp;
+					return ip;
 				}
 			}
 
-			return cIP;
+			return null;
 		}
 
 		public JToken GetJson()

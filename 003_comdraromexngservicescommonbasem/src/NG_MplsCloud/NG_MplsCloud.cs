@@ -122,7 +122,7 @@ namespace com.draromex.ng.services.common.basemodel.NG_MplsCloud
         /// Replaces the location object instead of mutating it, so a location handed out earlier by
         /// GetConnectionPeIp keeps its old value.
         /// </summary>
-        public void SetConnectionP2Ip(string strIp)
+        public void SetConnectionPeIp(string strIp)
         {
             m_ConnectionPeIp = new Ng_IpLocation(strIp);
         }
@@ -170,7 +170,7 @@ namespace com.draromex.ng.services.common.basemodel.NG_MplsCloud
                 return;
             }
 
-            bool s = false;
+            bool found = false;
             foreach (Ng_MplsCE itce in m_vecNeighborCE)
             {
                 if (itce.GetCeId() != ce)
@@ -187,19 +187,19 @@ namespace com.draromex.ng.services.common.basemodel.NG_MplsCloud
                 itce.SetAsNum(asNum);
                 itce.SetDescription(desc);
                 itce.SetCeIntfVpn(ceIfVpn);
-                itce.SetConnectionP2Ip(strPeIp);
+                itce.SetConnectionPeIp(strPeIp);
 
-                s = true;
+                found = true;
                 break;
             }
 
-            if (!s)
+            if (!found)
             {
                 // A new CE takes this PE's own address as its connection address, not strPeIp, so
                 // a JSON round trip resets peIp to the PE address.
                 Ng_MplsCE mce = new Ng_MplsCE(ce, ceIf, routingProtocol, asNum, desc, createFlag);
                 mce.SetCeIntfVpn(ceIfVpn);
-                mce.SetConnectionP2Ip(m_IpAddr.textFormByMaskLen());
+                mce.SetConnectionPeIp(m_IpAddr.textFormByMaskLen());
                 m_vecNeighborCE.Add(mce);
             }
         }
@@ -329,10 +329,9 @@ namespace com.draromex.ng.services.common.basemodel.NG_MplsCloud
         /// name, description, mpls_asNum, bAutoUpdate, bMplsIgnoreVrfIf and mplsVrfNames are
         /// required; a missing one throws. mpls_accessPnt may be absent.
         /// </summary>
-        public Ng_MplsCloud(JToken pJsonDoc)
-            : base(pJsonDoc)
+        public Ng_MplsCloud(JToken root)
+            : base(root)
         {
-            JToken root = pJsonDoc;
             m_strName = root["name"].ToString();
             m_strDescription = root["description"].ToString();
             m_strNumbers = root["mpls_asNum"].ToString();
@@ -343,9 +342,8 @@ namespace com.draromex.ng.services.common.basemodel.NG_MplsCloud
             JArray val = (JArray)root["mpls_accessPnt"];
             if (val != null)
             {
-                foreach (JToken js in val)
+                foreach (JToken objValue in val)
                 {
-                    JToken objValue = js;
                     string ip = objValue["ip"].ToString();
                     Ng_IpLocation ipa = new Ng_IpLocation(ip);
                     Ng_MplsPE pe = new Ng_MplsPE(ipa);
@@ -567,13 +565,13 @@ namespace com.draromex.ng.services.common.basemodel.NG_MplsCloud
         /// </summary>
         public void ClearNonStaticAccessPoint()
         {
-            Dictionary<Ng_IpLocation, Ng_MplsPE> nonStatic = new Dictionary<Ng_IpLocation, Ng_MplsPE>();
+            Dictionary<Ng_IpLocation, Ng_MplsPE> keptAccessPoints = new Dictionary<Ng_IpLocation, Ng_MplsPE>();
             foreach (KeyValuePair<Ng_IpLocation, Ng_MplsPE> itap in m_mapAccessPoints)
             {
                 Ng_MplsPE accp = itap.Value;
                 if (accp == null)
                 {
-                    nonStatic[itap.Key] = itap.Value;
+                    keptAccessPoints[itap.Key] = itap.Value;
                 }
                 else
                 {
@@ -583,13 +581,13 @@ namespace com.draromex.ng.services.common.basemodel.NG_MplsCloud
                     { }
                     else
                     {
-                        nonStatic[itap.Key] = itap.Value;
+                        keptAccessPoints[itap.Key] = itap.Value;
                     }
                 }
             }
             // A new dictionary is built because entries cannot be removed from m_mapAccessPoints
             // while iterating it.
-            m_mapAccessPoints = nonStatic;
+            m_mapAccessPoints = keptAccessPoints;
         }
         public bool DeleteAccessPoint(string ce, string ceIf, int createflg)
         {

@@ -84,7 +84,7 @@ namespace com.draromex.ng.services.common.basemodel.Common.DynamicObj
         /// An empty string stored under the key is returned as is; only a missing or null value
         /// yields the default.
         /// </summary>
-        public string GetStringValue(string strAttributeName, string strValue = "")
+        public string GetStringValue(string strAttributeName, string strDefValue = "")
         {
             if (m_jsonObj.Value<string>(strAttributeName) != null)
             {
@@ -92,7 +92,7 @@ namespace com.draromex.ng.services.common.basemodel.Common.DynamicObj
             }
             else
             {
-                return strValue;
+                return strDefValue;
             }
         }
 
@@ -103,12 +103,12 @@ namespace com.draromex.ng.services.common.basemodel.Common.DynamicObj
         public Guid GetGuidValue(string strAttributeName)
         {
             Guid? nullableGuid = null;
-            var strTmp = m_jsonObj.Value<string>(strAttributeName);
-            if (!string.IsNullOrEmpty(strTmp))
+            var strGuid = m_jsonObj.Value<string>(strAttributeName);
+            if (!string.IsNullOrEmpty(strGuid))
             {
                 try
                 {
-                    nullableGuid = Guid.Parse(strTmp);
+                    nullableGuid = Guid.Parse(strGuid);
                 }
                 catch
                 {

@@ -331,68 +331,68 @@ namespace com.draromex.ng.services.common.basemodel.NG_Interface
 		/// Orders port names by their first number, then by prefix text, then by the second and
 		/// third numbers. For example, "Gi1/0/2" is less than "Gi1/0/10" because 2 &lt; 10.
 		/// </summary>
-		public Boolean PortNameLess(String lpr, String rpr)
+		public Boolean PortNameLess(String leftPort, String rightPort)
 		{
 			Boolean bLess = false;
-			int iPos1 = lpr.IndexOfAny("0123456789".ToCharArray());
-			int iPos2 = rpr.IndexOfAny("0123456789".ToCharArray());
+			int iLeftDigit = leftPort.IndexOfAny("0123456789".ToCharArray());
+			int iRightDigit = rightPort.IndexOfAny("0123456789".ToCharArray());
 			// The prefix is cut before the negative-position guard runs, so a name without digits
 			// throws here.
-			String strLeft = lpr.Substring(0, iPos1);
-			String strRight = rpr.Substring(0, iPos2);
-			if (iPos1 < 0 || ( -1 == iPos1) )
-				iPos1 = 0;
+			String strLeftPrefix = leftPort.Substring(0, iLeftDigit);
+			String strRightPrefix = rightPort.Substring(0, iRightDigit);
+			if (iLeftDigit < 0 || ( -1 == iLeftDigit) )
+				iLeftDigit = 0;
 
-			if (iPos2 < 0 || (-1 == iPos2))
-				iPos2 = 0;
-			int iPos3 = lpr.IndexOf("/");
-			int iPos4 = rpr.IndexOf("/");
+			if (iRightDigit < 0 || (-1 == iRightDigit))
+				iRightDigit = 0;
+			int iLeftSlash = leftPort.IndexOf("/");
+			int iRightSlash = rightPort.IndexOf("/");
 			// The first number runs from the first digit up to the first '/', or to the end of a
 			// name without '/'.
-			String strLeftTemp = lpr.Substring(iPos1, iPos3 != -1 ? iPos3 - iPos1 : lpr.Length - iPos1);
-			String strRightTemp = rpr.Substring(iPos2, iPos4 != -1 ? iPos4 - iPos2 : rpr.Length - iPos2);
+			String strLeftFirst = leftPort.Substring(iLeftDigit, iLeftSlash != -1 ? iLeftSlash - iLeftDigit : leftPort.Length - iLeftDigit);
+			String strRightFirst = rightPort.Substring(iRightDigit, iRightSlash != -1 ? iRightSlash - iRightDigit : rightPort.Length - iRightDigit);
 
-			int iLeft = Convert.ToInt32(strLeftTemp);
-			int iRight = Convert.ToInt32(strRightTemp);
-			if (iLeft < iRight)
+			int iLeftFirst = Convert.ToInt32(strLeftFirst);
+			int iRightFirst = Convert.ToInt32(strRightFirst);
+			if (iLeftFirst < iRightFirst)
 				bLess = true;
-			else if (iLeft == iRight)
+			else if (iLeftFirst == iRightFirst)
 			{
-				if (strLeft.CompareTo(strRight) == -1)
+				if (strLeftPrefix.CompareTo(strRightPrefix) == -1)
 					bLess = true;
 				else
 				{
 					// A second number is compared only when both names have a '/'.
-					if (strLeft == strRight && iPos3 != -1 && iPos4 != -1)
+					if (strLeftPrefix == strRightPrefix && iLeftSlash != -1 && iRightSlash != -1)
 					{
-						int pos5 = lpr.IndexOf("/", iPos3 + 1);
-						int pos6 = rpr.IndexOf("/", iPos4 + 1);
-						String str5;
-						if (pos5 == -1)
-							str5 = lpr.Substring(iPos3 + 1);
+						int iLeftSlash2 = leftPort.IndexOf("/", iLeftSlash + 1);
+						int iRightSlash2 = rightPort.IndexOf("/", iRightSlash + 1);
+						String strLeftSecond;
+						if (iLeftSlash2 == -1)
+							strLeftSecond = leftPort.Substring(iLeftSlash + 1);
 						else
-							str5 = lpr.Substring(iPos3 + 1, pos5 - iPos3 - 1);
+							strLeftSecond = leftPort.Substring(iLeftSlash + 1, iLeftSlash2 - iLeftSlash - 1);
 
-						String str6;
-						if (pos6 == -1)
-							str6 = rpr.Substring(iPos4 + 1);
+						String strRightSecond;
+						if (iRightSlash2 == -1)
+							strRightSecond = rightPort.Substring(iRightSlash + 1);
 						else
-							str6 = rpr.Substring(iPos4 + 1, pos6 - iPos4 - 1);
+							strRightSecond = rightPort.Substring(iRightSlash + 1, iRightSlash2 - iRightSlash - 1);
 
-						int iSub5 = Convert.ToInt32(str5);
-						int iSub6 = Convert.ToInt32(str6);
-						if (iSub5 < iSub6)
+						int iLeftSecond = Convert.ToInt32(strLeftSecond);
+						int iRightSecond = Convert.ToInt32(strRightSecond);
+						if (iLeftSecond < iRightSecond)
 							bLess = true;
 						else
 						{
 							// A third number is compared only when both names have a second '/'.
-							if (iSub5 == iSub6 && pos5 != -1 && pos6 != -1)
+							if (iLeftSecond == iRightSecond && iLeftSlash2 != -1 && iRightSlash2 != -1)
 							{
-								String str7 = lpr.Substring(pos5 + 1);
-								String str8 = rpr.Substring(pos6 + 1);
-								int iSub7 = Convert.ToInt32(str7);
-								int iSub8 = Convert.ToInt32(str8);
-								if (iSub7 < iSub8)
+								String strLeftThird = leftPort.Substring(iLeftSlash2 + 1);
+								String strRightThird = rightPort.Substring(iRightSlash2 + 1);
+								int iLeftThird = Convert.ToInt32(strLeftThird);
+								int iRightThird = Convert.ToInt32(strRightThird);
+								if (iLeftThird < iRightThird)
 									bLess = true;
 							}
 						}

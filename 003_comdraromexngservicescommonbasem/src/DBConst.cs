@@ -778,7 +778,7 @@ namespace com.draromex.ng.services.common.basemodel
         public static readonly string g_strPrivateLogin_RefCount = "refCount";
         #endregion
 
-        #region SNMP RO inof
+        #region SNMP RO info
         public static readonly string g_strSnmpRo_ID = "_id";
         public static readonly string g_strSnmpRo_Alias = "alias";
         /// <summary>

@@ -593,16 +593,16 @@ namespace com.draromex.ng.services.common.basemodel.NG_MplsCloud
         {
             // Returns true whenever at least one access point exists, whether or not any CE
             // matched; empty PEs are not removed here.
-            bool deleteAll = false;
+            bool anyAccessPoint = false;
             foreach (KeyValuePair<Ng_IpLocation, Ng_MplsPE> itap in m_mapAccessPoints)
             {
                 Ng_MplsPE accp = itap.Value;
                 {
                     accp.DeleteNeighbor(ce, ceIf, createflg);
-                    deleteAll = true;
+                    anyAccessPoint = true;
                 }
             }
-            return deleteAll;
+            return anyAccessPoint;
         }
 
         public bool DeleteAccessPoint(string ce, int createflg)
